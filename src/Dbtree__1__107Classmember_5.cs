@@ -1,0 +1,91 @@
+using System;
+
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+//##############################################################################
+public class Dbtree__1__107Classmember_5 : Predicate
+{
+  public Dbtree__1__107Classmember_5(
+    Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+  {
+    arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4;
+    arg5 = a5;
+    this.cont = cont;
+  }
+
+  public Dbtree__1__107Classmember_5() { }
+  
+  public override void setArgument(
+    Term[] args, Predicate cont)
+  {
+    // Expects at least five entries in args; a shorter array throws before any binding happens.
+    arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3];
+    arg5 = args[4];
+    this.cont = cont;
+  }
+
+  public override Predicate exec(Prolog engine)
+  {
+    // Marks the backtrack base before any binding is attempted.
+    engine.setB0();
+    Term h1 = arg1.dereference();
+    Term h2 = arg2.dereference();
+    Term h3 = arg3.dereference();
+    Term h4 = arg4.dereference();
+    Term h5 = arg5.dereference();
+    
+    // A single unification of the wrapped arguments against the fixed record decides success; on
+    // mismatch the continuation never runs and the goal fails.
+    Term h22 = new StructureTerm(f1,  new Term[] { h1, h2, h3, h4, h5 });
+    return
+      new dollar_unify_2(h22, s11, cont);
+  }
+  
+  //----------------------------------
+  
+  public override int arity() { return 5; }
+  
+  //----------------------------------
+
+  public override string ToString() {
+    return 
+      "dbtree_1_107_classmember("
+      + this.arg1 + ", " 
+      + this.arg2 + ", " 
+      + this.arg3 + ", " 
+      + this.arg4 + ", " 
+      + this.arg5 + ")";
+  }
+  
+  //----------------------------------
+  
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  
+  //-------------------------------------
+  
+  internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+  internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+  internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.Hashtable");
+  internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+  internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+  internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("Contains", 2);
+  internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Boolean");
+  internal static readonly SymbolTerm s9 = SymbolTerm.makeSymbol("System.Object");
+  internal static readonly Term[] h12 = { s8, s9 };
+  internal static readonly StructureTerm s10 = new StructureTerm(f7, h12);
+  internal static readonly Term[] h13 = { s3, s4, s5, s6, s10 };
+  /// <summary>
+  /// Record for Hashtable.Contains: result System.Boolean, one System.Object parameter, giving a
+  /// Contains/2 structure.
+  /// </summary>
+  internal static readonly StructureTerm s11 = new StructureTerm(f1, h13);
+}
+//##############################################################################
+
+}

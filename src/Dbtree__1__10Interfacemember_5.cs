@@ -1,0 +1,128 @@
+using TALNEDEX.Psharp.Lang;
+using System;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	
+	
+	/// <summary>
+	/// System.Collections_database/2.0::dbtree_1_10_interfacemember/5
+	/// </summary>
+	public class Dbtree__1__10Interfacemember_5 : Predicate
+	{
+
+
+		// Symbols.
+		
+		internal static readonly SymbolTerm f1;
+		
+		internal static readonly SymbolTerm s3;
+		
+		internal static readonly SymbolTerm s4;
+		
+		internal static readonly SymbolTerm s5;
+		
+		internal static readonly SymbolTerm s6;
+		
+		internal static readonly SymbolTerm f7;
+		
+		internal static readonly SymbolTerm s8;
+		
+		internal static readonly SymbolTerm s9;
+		
+		internal static readonly Term[] h12;
+		
+		internal static readonly StructureTerm s10;
+		
+		internal static readonly Term[] h13;
+		
+		internal static readonly StructureTerm s11;
+		
+		
+		static Dbtree__1__10Interfacemember_5()
+		{
+			f1=SymbolTerm.makeSymbol("interfacemember", 5);
+			s3=SymbolTerm.makeSymbol("System.Collections");
+			s4=SymbolTerm.makeSymbol("System.Collections.IList");
+			s5=SymbolTerm.makeSymbol("instance");
+			s6=SymbolTerm.makeSymbol("method");
+			// Contains/2 holds the return type Boolean first and then the parameter type Object.
+			f7=SymbolTerm.makeSymbol("Contains", 2);
+			s8=SymbolTerm.makeSymbol("System.Boolean");
+			s9=SymbolTerm.makeSymbol("System.Object");
+			// The return type comes before the parameter, the same order as Synchronized/2.
+			h12=new Term[]{s8, s9};
+			s10=new StructureTerm(f7, h12);
+			// The third slot is instance here, where the interface property fact has property.
+			h13=new Term[]{s3, s4, s5, s6, s10};
+			s11=new StructureTerm(f1, h13);
+		}
+
+		// Fields.
+	
+		public Term arg1;
+		
+		public Term arg2;
+		
+		public Term arg3;
+		
+		public Term arg4;
+		
+		public Term arg5;
+		
+		
+		// Constructors.
+		
+		public Dbtree__1__10Interfacemember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+		
+		
+		public Dbtree__1__10Interfacemember_5()
+		{
+		}
+
+
+		// Methods.
+		
+		
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			// The whole goal is matched against this one fact; a match binds the free arguments,
+			// such as the signature.
+			return (new dollar_unify_2((Term)new StructureTerm(f1, new Term[]{(Term)arg1.dereference(), (Term)arg2.dereference(), (Term)arg3.dereference(), (Term)arg4.dereference(), (Term)arg5.dereference()}), (Term)s11, cont));
+		}
+
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+
+		public override String ToString()
+		{
+			return "dbtree_1_10_interfacemember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+	
+	
+}

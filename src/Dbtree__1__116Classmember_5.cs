@@ -1,0 +1,126 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// One stored fact: Hashtable has an instance method Clone whose single argument records the
+    /// return type System.Object. Calling it unifies the five arguments with that fact once and
+    /// leaves no choice point.
+    /// </summary>
+    public class Dbtree__1__116Classmember_5 : Predicate
+    {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly Term[]  h11;
+        internal static readonly StructureTerm  s9;
+        internal static readonly Term[]  h12;
+        internal static readonly StructureTerm  s10;
+        
+        public Term  arg1;
+        public Term  arg2;
+        public Term  arg3;
+        public Term  arg4;
+        public Term  arg5;
+        
+        public Dbtree__1__116Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        
+        public Dbtree__1__116Classmember_5()
+        {
+        }
+        
+        public override void  setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        
+        /// <summary>
+        /// Dereferencing first means bound variables are compared by their values, not by their
+        /// reference cells. A mismatch in any argument fails the whole call.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            // Marks the current choice point as the cut barrier before unification begins.
+            engine.setB0();
+            Term t1 = arg1.dereference();
+            Term t2 = arg2.dereference();
+            Term t3 = arg3.dereference();
+            Term t4 = arg4.dereference();
+            Term t5 = arg5.dereference();
+            Term t7;
+            Term[] t8;
+            // The arguments are packed in the same order as the fact, so position i of a query
+            // meets position i of the fact.
+            Term[] t9 = new Term[]{t1, t2, t3, t4, t5};
+            t8 = t9;
+            t7 = new StructureTerm(f1, t8);
+            // Success hands over to cont. Failure backtracks, and any bindings made along the way
+            // are undone by the engine.
+            return new dollar_unify_2(t7, ((Term) s10), cont);
+        }
+        
+        public override int arity()
+        {
+            return 5;
+        }
+
+        override public System.String ToString()
+        {
+            return "dbtree_1_116_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        /// <summary>
+        /// The fact term is built once per class. The member term s9 must exist before it is stored
+        /// as the fifth argument of s10.
+        /// </summary>
+        static Dbtree__1__116Classmember_5()
+        {
+            f1 = SymbolTerm.makeSymbol("classmember", 5);
+            s3 = SymbolTerm.makeSymbol("System.Collections");
+            s4 = SymbolTerm.makeSymbol("System.Collections.Hashtable");
+            s5 = SymbolTerm.makeSymbol("instance");
+            s6 = SymbolTerm.makeSymbol("method");
+            f7 = SymbolTerm.makeSymbol("Clone", 1);
+            s8 = SymbolTerm.makeSymbol("System.Object");
+            {
+                Term[] t10 = new Term[1];
+                Term tmp = s8;
+                t10[0] = tmp;
+                h11 = t10;
+            }
+            s9 = new StructureTerm(f7, h11);
+            {
+                Term[] t11 = new Term[5];
+                Term tmp2 = s3;
+                t11[0] = tmp2;
+                Term tmp3 = s4;
+                t11[1] = tmp3;
+                Term tmp4 = s5;
+                t11[2] = tmp4;
+                Term tmp5 = s6;
+                t11[3] = tmp5;
+                Term tmp6 = s9;
+                t11[4] = tmp6;
+                h12 = t11;
+            }
+            s10 = new StructureTerm(f1, h12);
+        }
+    }
+} // end of namespace TALNEDEX.Psharp.Predicates

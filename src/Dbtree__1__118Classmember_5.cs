@@ -1,0 +1,141 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Constructor fact for Hashtable, taking int, float, IHashCodeProvider and IComparer. The
+    /// second field is constructor, not instance, yet the fourth field still reads method.
+    /// </summary>
+    public class Dbtree__1__118Classmember_5 : Predicate
+    {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly SymbolTerm s9;
+        internal static readonly SymbolTerm s10;
+        internal static readonly SymbolTerm s11;
+        internal static readonly SymbolTerm s12;
+        internal static readonly Term[]  h15;
+        internal static readonly StructureTerm  s13;
+        internal static readonly Term[]  h16;
+        internal static readonly StructureTerm  s14;
+        
+        public Term  arg1;
+        public Term  arg2;
+        public Term  arg3;
+        public Term  arg4;
+        public Term  arg5;
+        
+        public Dbtree__1__118Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        
+        public Dbtree__1__118Classmember_5()
+        {
+        }
+        
+        public override void  setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        
+        /// <summary>
+        /// This works the same way as the method facts. The five dereferenced arguments, taken in
+        /// fact order, are unified once against s14.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term t1 = arg1.dereference();
+            Term t2 = arg2.dereference();
+            Term t3 = arg3.dereference();
+            Term t4 = arg4.dereference();
+            Term t5 = arg5.dereference();
+            Term t7;
+            Term[] t8;
+            Term[] t9 = new Term[]{t1, t2, t3, t4, t5};
+            t8 = t9;
+            t7 = new StructureTerm(f1, t8);
+            return new dollar_unify_2(t7, ((Term) s14), cont);
+        }
+        
+        public override int arity()
+        {
+            return 5;
+        }
+
+        override public System.String ToString()
+        {
+            return "dbtree_1_118_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        /// <summary>
+        /// The constructor term has arity 5. It holds one slot for the return atom and four
+        /// parameter types in declaration order. A query must give all five to unify, for example
+        /// constructor(void, A, B, C, D).
+        /// </summary>
+        static Dbtree__1__118Classmember_5()
+        {
+            f1 = SymbolTerm.makeSymbol("classmember", 5);
+            s3 = SymbolTerm.makeSymbol("System.Collections");
+            s4 = SymbolTerm.makeSymbol("System.Collections.Hashtable");
+            s5 = SymbolTerm.makeSymbol("constructor");
+            s6 = SymbolTerm.makeSymbol("method");
+            f7 = SymbolTerm.makeSymbol("constructor", 5);
+            // The return marker here is the atom void, not System.Void, so queries that spell it
+            // System.Void will not match this fact.
+            s8 = SymbolTerm.makeSymbol("void");
+            s9 = SymbolTerm.makeSymbol("System.Int32");
+            s10 = SymbolTerm.makeSymbol("System.Single");
+            s11 = SymbolTerm.makeSymbol("System.Collections.IHashCodeProvider");
+            s12 = SymbolTerm.makeSymbol("System.Collections.IComparer");
+            {
+                Term[] t17 = new Term[5];
+                Term tmp = s8;
+                t17[0] = tmp;
+                Term tmp2 = s9;
+                t17[1] = tmp2;
+                Term tmp3 = s10;
+                t17[2] = tmp3;
+                Term tmp4 = s11;
+                t17[3] = tmp4;
+                Term tmp5 = s12;
+                t17[4] = tmp5;
+                h15 = t17;
+            }
+            // s13 must be built before h16 stores it. Static readonly fields are assigned in this
+            // order within the static constructor.
+            s13 = new StructureTerm(f7, h15);
+            {
+                Term[] t18 = new Term[5];
+                Term tmp6 = s3;
+                t18[0] = tmp6;
+                Term tmp7 = s4;
+                t18[1] = tmp7;
+                Term tmp8 = s5;
+                t18[2] = tmp8;
+                Term tmp9 = s6;
+                t18[3] = tmp9;
+                Term tmp10 = s13;
+                t18[4] = tmp10;
+                h16 = t18;
+            }
+            s14 = new StructureTerm(f1, h16);
+        }
+    }
+} // end of namespace TALNEDEX.Psharp.Predicates

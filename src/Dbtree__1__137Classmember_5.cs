@@ -1,0 +1,63 @@
+using System;
+using System.Collections;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact classmember/5 for CollectionBase.GetEnumerator, which takes no parameters, so its
+  /// signature holds only the return type.
+  /// </summary>
+  public class Dbtree__1__137Classmember_5 : Predicate
+  {
+    public Term arg1, arg2, arg3, arg4, arg5;
+
+    public Dbtree__1__137Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+    {  arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5;
+       this.cont = cont;
+    }
+ 
+    public Dbtree__1__137Classmember_5()
+    { }
+  
+    public override void setArgument(Term[] args, Predicate cont)
+    {
+      arg1 = args[0]; arg2 = args[1]; arg3 = args[2];  arg4 = args[3]; arg5 = args[4];
+      this.cont = cont;
+    }
+
+    static internal readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+    static internal readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+    static internal readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.CollectionBase");
+    static internal readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+    static internal readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+    /// <summary>
+    /// Arity 1: the return type alone, since the method has no parameters; adding a parameter type
+    /// would need arity 2.
+    /// </summary>
+    static internal readonly SymbolTerm f7 = SymbolTerm.makeSymbol("GetEnumerator", 1);
+    static internal readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Collections.IEnumerator");
+    static internal readonly Term[] h11 = {s8};
+    static internal readonly StructureTerm s9 = new StructureTerm(f7, h11);
+    static internal readonly Term[] h12 = {s3, s4, s5, s6, s9};
+    static internal readonly StructureTerm s10 = new StructureTerm(f1, h12);
+
+    public override Predicate exec(Prolog engine) {
+      // Sets the cut barrier first so a later cut does not remove choice points older than this
+      // fact.
+      engine.setB0();
+      Term a1 = arg1.dereference();
+      Term a2 = arg2.dereference();
+      Term a3 = arg3.dereference();
+      Term a4 = arg4.dereference();
+      Term a5 = arg5.dereference();
+      // Rebuilds the query as classmember/5 so one unification against the stored term fills or
+      // checks all five arguments; any mismatch fails and backtracks.
+      Term ds = new StructureTerm(f1, new Term[] {a1, a2, a3, a4, a5});
+      return new dollar_unify_2(ds, s10, cont);
+    }
+    public override int arity() { return 5; }
+    public override String ToString()
+    { return "dbtree_1_137_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }
+  }
+}

@@ -1,0 +1,97 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact classmember("System.Collections", "System.Collections.BitArray", instance, method,
+  /// 'Xor'(BitArray, BitArray)). It succeeds at most once per call.
+  /// </summary>
+  public class Dbtree__1__159Classmember_5 : Predicate
+  {
+    // *********************************** class constants
+
+    internal static readonly
+      SymbolTerm f1, 
+        s3, s4, s5, s6, f7;
+
+    internal static readonly Term[] h10;
+
+    internal static readonly StructureTerm s8;
+
+    internal static readonly Term[] h11;
+
+    internal static readonly StructureTerm s9;
+
+    public Term arg1, arg2, arg3, arg4, arg5;
+
+    static Dbtree__1__159Classmember_5()
+    {
+      Dbtree__1__159Classmember_5.f1 = SymbolTerm.makeSymbol("classmember", 5);
+      Dbtree__1__159Classmember_5.s3 = SymbolTerm.makeSymbol("System.Collections");
+      Dbtree__1__159Classmember_5.s4 = SymbolTerm.makeSymbol("System.Collections.BitArray");
+      Dbtree__1__159Classmember_5.s5 = SymbolTerm.makeSymbol("instance");
+      Dbtree__1__159Classmember_5.s6 = SymbolTerm.makeSymbol("method");
+      Dbtree__1__159Classmember_5.f7 = SymbolTerm.makeSymbol("Xor", 2);
+      // Both slots hold the same BitArray symbol: the return type first, then the one parameter.
+      // So Xor/2 means a method that takes a BitArray and returns a BitArray, not a method with
+      // two parameters.
+      Dbtree__1__159Classmember_5.h10 = new Term[] { Dbtree__1__159Classmember_5.s4, Dbtree__1__159Classmember_5.s4 };
+      Dbtree__1__159Classmember_5.s8 = new StructureTerm(Dbtree__1__159Classmember_5.f7, Dbtree__1__159Classmember_5.h10);
+      Dbtree__1__159Classmember_5.h11 = new Term[] { Dbtree__1__159Classmember_5.s3, Dbtree__1__159Classmember_5.s4, Dbtree__1__159Classmember_5.s5, Dbtree__1__159Classmember_5.s6, Dbtree__1__159Classmember_5.s8 };
+      // Built once, and unification only binds caller variables against it.
+      Dbtree__1__159Classmember_5.s9 = new StructureTerm(Dbtree__1__159Classmember_5.f1, Dbtree__1__159Classmember_5.h11);
+    }
+
+    // *********************************** constructors
+
+    public Dbtree__1__159Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+    {
+      this.arg1 = a1;
+      this.arg2 = a2;
+      this.arg3 = a3;
+      this.arg4 = a4;
+      this.arg5 = a5;
+      this.cont = cont;
+    }
+
+    public Dbtree__1__159Classmember_5() {
+    }
+
+    /// <summary>
+    /// The args array must hold at least five terms.
+    /// </summary>
+    public override  void setArgument(Term[] args, Predicate cont)
+    {
+      this.arg1 = args[0];
+      this.arg2 = args[1];
+      this.arg3 = args[2];
+      this.arg4 = args[3];
+      this.arg5 = args[4];
+      this.cont = cont;
+    }
+
+    public override  Predicate exec(Prolog engine)
+    {
+      // Records the choicepoint before the unify step.
+      engine.setB0();
+      Term h23 = this.arg1.dereference();
+      Term h24 = this.arg2.dereference();
+      Term h25 = this.arg3.dereference();
+      Term h26 = this.arg4.dereference();
+      Term h27 = this.arg5.dereference();
+      // A mismatch in any of the five positions fails the whole call.
+      Term h21 = new StructureTerm(f1, new Term[] { h23, h24, h25, h26, h27 });
+      return new dollar_unify_2(h21, s9, cont);
+    }
+
+    public override int arity()
+    {
+      return 5;
+    }
+
+    public override  string ToString()
+    {
+      return ("dbtree_1_159_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")");
+    }
+  }
+}

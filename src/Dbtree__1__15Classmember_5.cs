@@ -1,0 +1,75 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	// classmember(System.Collections, System.Collections.Stack, instance, method, 'Clone'(System.Object))
+	public class Dbtree__1__15Classmember_5: Predicate
+	{
+		/// <summary>
+		/// Head functor; it must stay classmember/5 to match the head built in exec.
+		/// </summary>
+		internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+		internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+		internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.Stack");
+		internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+		internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+		/// <summary>
+		/// Arity 1 holds only the return type, System.Object, because Clone takes no parameters.
+		/// </summary>
+		internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("Clone", 1);
+		internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Object");
+		internal static readonly Term[] h11 = {s8};
+		internal static readonly StructureTerm s9 = new StructureTerm(f7,h11);
+		internal static readonly Term[] h12 = {s3, s4, s5, s6, s9};
+		/// <summary>
+		/// Stored fact for Stack.Clone, built once and shared by every call.
+		/// </summary>
+		internal static readonly StructureTerm s10 = new StructureTerm(f1,h12);
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__15Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{arg1=a1; arg2=a2; arg3=a3; arg4=a4; arg5=a5; this.cont=cont;}
+		public Dbtree__1__15Classmember_5(){}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			// Choice point is recorded on entry, before unification.
+			engine.setB0();
+			// Arguments are dereferenced so variables bound earlier are compared by value.
+			Term a1 = arg1.dereference();
+			Term a2 = arg2.dereference();
+			Term a3 = arg3.dereference();
+			Term a4 = arg4.dereference();
+			Term a5 = arg5.dereference();
+			Term h;
+			Term[] s;
+			Term[] a = {a1, a2, a3, a4, a5};
+			h = new StructureTerm(f1, a);
+			// On a successful unify, cont runs with the caller's variables bound to this fact's
+			// values.
+			return new dollar_unify_2(h, s10, cont);
+		}
+
+		public override int arity() { return 5; }
+
+		public override String ToString()
+		{
+			return "dbtree_1_15_classmember("
+				+ arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " +  arg5 +")";
+		}
+	}
+}

@@ -1,0 +1,105 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact predicate for the count getter, returning a 32-bit integer.
+    /// </summary>
+    public class Dbtree__1__172Classmember_5 : Predicate {
+        public Term arg1, arg2, arg3, arg4, arg5;
+
+        // dbtree_1_172_classmember(System.Collections, System.Collections.BitArray, instance, method, get_Count(System.Int32)).
+
+        public Dbtree__1__172Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__172Classmember_5() {}
+
+        public override void setArgument(Term[] args, Predicate cont) {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine) {
+            // Marks the choice point that a cut inside this clause falls back to.
+            engine.setB0();
+
+            // Dereferencing makes sure bound variables contribute their values, not their
+            // reference cells.
+            Term a = arg1.dereference();
+            Term a1 = arg2.dereference();
+            Term a2 = arg3.dereference();
+            Term a3 = arg4.dereference();
+            Term a4 = arg5.dereference();
+
+            // Wraps the five arguments in the fact's functor so a single unification compares them
+            // all.
+            Term s = new StructureTerm(f1, new Term[] {
+                a,
+                a1,
+                a2,
+                a3,
+                a4
+            });
+            // Success passes control to cont; failure makes the engine backtrack to another
+            // clause.
+            return new dollar_unify_2(
+                s,
+                s10,
+                cont);
+        }
+
+        public override int arity() {
+            return 5;
+        }
+
+        public override string ToString() {
+            return
+                "dbtree_1_172_classmember("
+                + arg1 + ", "
+                + arg2 + ", "
+                + arg3 + ", "
+                + arg4 + ", "
+                + arg5 + ")";
+        }
+
+        /// <summary>
+        /// The functor name and arity must equal those of the stored term, or unification never
+        /// succeeds.
+        /// </summary>
+        internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+        internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+        internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.BitArray");
+        internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+        internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+        /// <summary>
+        /// Arity 1: the member term carries only the return type.
+        /// </summary>
+        internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("get_Count", 1);
+        internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Int32");
+        internal static readonly Term[] h11 = {
+            s8
+        };
+        internal static readonly StructureTerm s9 = new StructureTerm(f7, h11);
+        internal static readonly Term[] h12 = {
+            s3,
+            s4,
+            s5,
+            s6,
+            s9
+        };
+        /// <summary>
+        /// The shared fact term, built once and reused by every query against this predicate.
+        /// </summary>
+        internal static readonly StructureTerm s10 = new StructureTerm(f1, h12);
+    }
+}

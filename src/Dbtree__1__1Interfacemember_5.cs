@@ -1,0 +1,128 @@
+using TALNEDEX.Psharp.Lang;
+using System;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	
+	
+	/// <summary>
+	/// System.Collections_database/2.0::dbtree_1_1_interfacemember/5
+	/// </summary>
+	public class Dbtree__1__1Interfacemember_5 : Predicate
+	{
+
+
+		// Symbols.
+		
+		internal static readonly SymbolTerm f1;
+		
+		internal static readonly SymbolTerm s3;
+		
+		internal static readonly SymbolTerm s4;
+		
+		internal static readonly SymbolTerm s5;
+		
+		internal static readonly SymbolTerm s6;
+		
+		internal static readonly SymbolTerm f7;
+		
+		internal static readonly SymbolTerm s8;
+		
+		internal static readonly Term[] h11;
+		
+		internal static readonly StructureTerm s9;
+		
+		internal static readonly Term[] h12;
+		
+		internal static readonly StructureTerm s10;
+		
+		
+		static Dbtree__1__1Interfacemember_5()
+		{
+			// This fact is an interfacemember entry, which is kept apart from classmember and
+			// structmember.
+			f1=SymbolTerm.makeSymbol("interfacemember", 5);
+			s3=SymbolTerm.makeSymbol("System.Collections");
+			s4=SymbolTerm.makeSymbol("System.Collections.IList");
+			s5=SymbolTerm.makeSymbol("property");
+			// The member is listed as a property in the third slot and as a field in the fourth.
+			s6=SymbolTerm.makeSymbol("field");
+			// Item/1 records only the type of the property, Object, and names no index parameter.
+			f7=SymbolTerm.makeSymbol("Item", 1);
+			s8=SymbolTerm.makeSymbol("System.Object");
+			h11=new Term[]{s8};
+			s9=new StructureTerm(f7, h11);
+			// Order matches interfacemember/5: namespace, interface, third and fourth slot values,
+			// signature.
+			h12=new Term[]{s3, s4, s5, s6, s9};
+			s10=new StructureTerm(f1, h12);
+		}
+
+		// Fields.
+	
+		public Term arg1;
+		
+		public Term arg2;
+		
+		public Term arg3;
+		
+		public Term arg4;
+		
+		public Term arg5;
+		
+		
+		// Constructors.
+		
+		public Dbtree__1__1Interfacemember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+		
+		
+		public Dbtree__1__1Interfacemember_5()
+		{
+		}
+
+
+		// Methods.
+		
+		
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			// A goal with unbound arguments gets them bound to the matching parts of this fact on
+			// success.
+			return (new dollar_unify_2((Term)new StructureTerm(f1, new Term[]{(Term)arg1.dereference(), (Term)arg2.dereference(), (Term)arg3.dereference(), (Term)arg4.dereference(), (Term)arg5.dereference()}), (Term)s10, cont));
+		}
+
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+
+		public override String ToString()
+		{
+			return "dbtree_1_1_interfacemember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+	
+	
+}

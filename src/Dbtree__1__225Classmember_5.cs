@@ -1,0 +1,155 @@
+using System;
+using System.Collections;
+using TALNEDEX.Psharp.Lang;
+
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// This class represents the predicate System.Collections.Dbtree/1::225/classmember/5.
+    /// </summary>
+    public class Dbtree__1__225Classmember_5 : Predicate
+    {
+        #region Fields.
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        #endregion Fields.
+
+
+
+        #region Constructors.
+
+        /// <summary>
+        /// Stores the five query arguments unchanged; they are dereferenced only when exec runs, so
+        /// bindings made in between are still seen.
+        /// </summary>
+        public Dbtree__1__225Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+
+            this.cont = cont;
+        }
+
+        // For faster instantiation during execution.
+        public Dbtree__1__225Classmember_5() 
+        {
+        }
+
+        #endregion Constructors.
+
+
+
+        #region Methods & Functions.
+
+        /// <summary>
+        /// Reuses a pooled instance. The engine must pass at least five terms; only the first five
+        /// are read and a shorter array throws IndexOutOfRangeException.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+
+            this.cont = cont;
+        }
+
+
+        public override Predicate exec(Prolog engine)
+        {
+            // Records the current choice point before unifying, so a failed match backtracks to
+            // the state the caller saw.
+            engine.setB0();
+            Term tmp0_ = arg1.dereference();
+            Term tmp1_ = arg2.dereference();
+            Term tmp2_ = arg3.dereference();
+            Term tmp3_ = arg4.dereference();
+            Term tmp4_ = arg5.dereference();
+            Term tmp5_;
+            // The query term is rebuilt as classmember/5 so it has the same functor and arity as
+            // the stored fact and can be unified in a single step.
+            Term[] tmp6_ = new Term[5] {tmp0_, tmp1_, tmp2_, tmp3_, tmp4_};
+            tmp5_ = new StructureTerm(Dbtree__1__225Classmember_5.f1, tmp6_);
+            // This fact has no body, so success simply continues with cont; any mismatch, such as
+            // a different member name, makes the unification fail.
+            return new dollar_unify_2(tmp5_, Dbtree__1__225Classmember_5.s10, cont);
+        }
+        
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+
+        public override String ToString()
+        {
+            return "dbtree_1_225_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+
+        #endregion Methods & Functions.
+
+
+
+        #region Static Fields.
+
+        internal readonly static SymbolTerm f1;
+        internal readonly static SymbolTerm s3;
+        internal readonly static SymbolTerm s4;
+        internal readonly static SymbolTerm s5;
+        internal readonly static SymbolTerm s6;
+        internal readonly static SymbolTerm f7;
+        internal readonly static SymbolTerm s8;
+        internal readonly static Term[] h11;
+        internal readonly static StructureTerm s9;
+        internal readonly static Term[] h12;
+        internal readonly static StructureTerm s10;
+
+        #endregion Static Fields.
+
+
+
+        #region Static Constructor.
+
+        /// <summary>
+        /// Order matters. s9 and h12 must be assigned before the fields built from them, or a null
+        /// would be baked into the fact.
+        /// </summary>
+        static Dbtree__1__225Classmember_5()
+        {
+            Dbtree__1__225Classmember_5.f1 = SymbolTerm.makeSymbol("classmember", 5);
+            Dbtree__1__225Classmember_5.s3 = SymbolTerm.makeSymbol("System.Collections");
+            Dbtree__1__225Classmember_5.s4 = SymbolTerm.makeSymbol("System.Collections.ArrayList");
+            Dbtree__1__225Classmember_5.s5 = SymbolTerm.makeSymbol("instance");
+            Dbtree__1__225Classmember_5.s6 = SymbolTerm.makeSymbol("method");
+            Dbtree__1__225Classmember_5.f7 = SymbolTerm.makeSymbol("TrimToSize", 1);
+            Dbtree__1__225Classmember_5.s8 = SymbolTerm.makeSymbol("System.Void");
+            Term[] tmp10_ = new Term[1] {Dbtree__1__225Classmember_5.s8};
+            Dbtree__1__225Classmember_5.h11 = tmp10_;
+            // The member is stored as a compound term, here TrimToSize(System.Void), holding the
+            // name and the return type together.
+            Dbtree__1__225Classmember_5.s9 = new StructureTerm(Dbtree__1__225Classmember_5.f7, Dbtree__1__225Classmember_5.h11);
+            Term[] tmp12_ = new Term[5]
+            {
+                Dbtree__1__225Classmember_5.s3, Dbtree__1__225Classmember_5.s4, Dbtree__1__225Classmember_5.s5, Dbtree__1__225Classmember_5.s6,
+                Dbtree__1__225Classmember_5.s9
+            };
+            Dbtree__1__225Classmember_5.h12 = tmp12_;
+            Dbtree__1__225Classmember_5.s10 = new StructureTerm(Dbtree__1__225Classmember_5.f1, Dbtree__1__225Classmember_5.h12);
+        }
+
+        #endregion Static Constructor.
+    }
+
+}

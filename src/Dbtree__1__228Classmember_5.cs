@@ -1,0 +1,149 @@
+using System;
+using System.Collections;
+using TALNEDEX.Psharp.Lang;
+
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// This class represents the predicate System.Collections.Dbtree/1::228/classmember/5.
+    /// </summary>
+    public class Dbtree__1__228Classmember_5 : Predicate
+    {
+        #region Fields.
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        #endregion Fields.
+
+
+
+        #region Constructors.
+
+        /// <summary>
+        /// The arguments may be unbound variables, and unification fills them in from the fact.
+        /// </summary>
+        public Dbtree__1__228Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+
+            this.cont = cont;
+        }
+
+        // For faster instantiation during execution.
+        public Dbtree__1__228Classmember_5() 
+        {
+        }
+
+        #endregion Constructors.
+
+
+
+        #region Methods & Functions.
+
+        /// <summary>
+        /// Assumes the args array has length five or more, matching arity.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+
+            this.cont = cont;
+        }
+
+
+        public override Predicate exec(Prolog engine)
+        {
+            // The backtrack point must be set before the unification that follows can bind
+            // anything.
+            engine.setB0();
+            Term tmp0_ = arg1.dereference();
+            Term tmp1_ = arg2.dereference();
+            Term tmp2_ = arg3.dereference();
+            Term tmp3_ = arg4.dereference();
+            Term tmp4_ = arg5.dereference();
+            Term tmp5_;
+            // This array holds exactly five entries, matching the arity of f1 and of s10; a
+            // different length would never unify.
+            Term[] tmp6_ = new Term[5] {tmp0_, tmp1_, tmp2_, tmp3_, tmp4_};
+            tmp5_ = new StructureTerm(Dbtree__1__228Classmember_5.f1, tmp6_);
+            // The fact term is built once in the static constructor and shared by every call, so
+            // each query does the same work.
+            return new dollar_unify_2(tmp5_, Dbtree__1__228Classmember_5.s10, cont);
+        }
+        
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+
+        public override String ToString()
+        {
+            return "dbtree_1_228_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+
+        #endregion Methods & Functions.
+
+
+
+        #region Static Fields.
+
+        internal readonly static SymbolTerm f1;
+        internal readonly static SymbolTerm s3;
+        internal readonly static SymbolTerm s4;
+        internal readonly static SymbolTerm s5;
+        internal readonly static SymbolTerm s6;
+        internal readonly static SymbolTerm f7;
+        internal readonly static SymbolTerm s8;
+        internal readonly static Term[] h11;
+        internal readonly static StructureTerm s9;
+        internal readonly static Term[] h12;
+        internal readonly static StructureTerm s10;
+
+        #endregion Static Fields.
+
+
+
+        #region Static Constructor.
+
+        static Dbtree__1__228Classmember_5()
+        {
+            Dbtree__1__228Classmember_5.f1 = SymbolTerm.makeSymbol("classmember", 5);
+            Dbtree__1__228Classmember_5.s3 = SymbolTerm.makeSymbol("System.Collections");
+            Dbtree__1__228Classmember_5.s4 = SymbolTerm.makeSymbol("System.Collections.ArrayList");
+            Dbtree__1__228Classmember_5.s5 = SymbolTerm.makeSymbol("instance");
+            Dbtree__1__228Classmember_5.s6 = SymbolTerm.makeSymbol("method");
+            Dbtree__1__228Classmember_5.f7 = SymbolTerm.makeSymbol("Reverse", 1);
+            Dbtree__1__228Classmember_5.s8 = SymbolTerm.makeSymbol("System.Void");
+            Term[] tmp10_ = new Term[1] {Dbtree__1__228Classmember_5.s8};
+            Dbtree__1__228Classmember_5.h11 = tmp10_;
+            // The member is Reverse(System.Void): the name is the functor and the return type is
+            // its single argument.
+            Dbtree__1__228Classmember_5.s9 = new StructureTerm(Dbtree__1__228Classmember_5.f7, Dbtree__1__228Classmember_5.h11);
+            Term[] tmp12_ = new Term[5]
+            {
+                Dbtree__1__228Classmember_5.s3, Dbtree__1__228Classmember_5.s4, Dbtree__1__228Classmember_5.s5, Dbtree__1__228Classmember_5.s6,
+                Dbtree__1__228Classmember_5.s9
+            };
+            Dbtree__1__228Classmember_5.h12 = tmp12_;
+            Dbtree__1__228Classmember_5.s10 = new StructureTerm(Dbtree__1__228Classmember_5.f1, Dbtree__1__228Classmember_5.h12);
+        }
+
+        #endregion Static Constructor.
+    }
+
+}

@@ -1,0 +1,97 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    // dbtree/1$22/$interfacemember/5.
+    public class Dbtree__1__22Interfacemember_5 : TALNEDEX.Psharp.Lang.Predicate
+    {
+        /// <summary>
+        /// Functor for the stored fact, registered with arity 5 so it only unifies with
+        /// five-argument interfacemember terms; exec builds the query term with this same functor.
+        /// </summary>
+        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f1; // interfacemember
+        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s3; // System.Collections
+        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s4; // System.Collections.IDictionaryEnumerator
+        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s5; // property
+        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s6; // field
+        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f7; // Key/1
+        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s8; // System.Object
+        internal static readonly TALNEDEX.Psharp.Lang.Term[] h11;
+        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s9; // Key(System.Object)
+        internal static readonly TALNEDEX.Psharp.Lang.Term[] h12;
+        /// <summary>
+        /// The whole fact is built once in the static constructor and shared by every call;
+        /// unification binds the caller's variables to these terms and never changes this
+        /// structure.
+        /// </summary>
+        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s10; // interfacemember(System.Collections, System.Collections.IDictionaryEnumerator, property, field, Key(System.Object))
+        public TALNEDEX.Psharp.Lang.Term arg1;
+        public TALNEDEX.Psharp.Lang.Term arg2;
+        public TALNEDEX.Psharp.Lang.Term arg3;
+        public TALNEDEX.Psharp.Lang.Term arg4;
+        public TALNEDEX.Psharp.Lang.Term arg5;
+        /// <summary>
+        /// Holds the five query arguments and the continuation to run if the fact matches; the
+        /// arguments may be unbound variables, which the match then binds.
+        /// </summary>
+        public Dbtree__1__22Interfacemember_5(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Term a3, TALNEDEX.Psharp.Lang.Term a4, TALNEDEX.Psharp.Lang.Term a5, TALNEDEX.Psharp.Lang.Predicate cont)
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__22Interfacemember_5() {}
+        /// <summary>
+        /// The engine calls this for instances made with the parameterless constructor; args must
+        /// hold at least five entries, and any entries past the fifth are ignored.
+        /// </summary>
+        public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont)
+        {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+        public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
+        {
+            // Records the current choice point before unifying, so a failed match backtracks to
+            // the state the caller left.
+            engine.setB0();
+            TALNEDEX.Psharp.Lang.Term a20 = this.arg1.dereference();
+            TALNEDEX.Psharp.Lang.Term a22 = this.arg2.dereference();
+            TALNEDEX.Psharp.Lang.Term a24 = this.arg3.dereference();
+            TALNEDEX.Psharp.Lang.Term a26 = this.arg4.dereference();
+            TALNEDEX.Psharp.Lang.Term a28 = this.arg5.dereference();
+            // Wraps the caller's arguments in a term of the same shape as the fact, so one
+            // unification checks all five positions together instead of five separate steps.
+            TALNEDEX.Psharp.Lang.Term s11 = new TALNEDEX.Psharp.Lang.StructureTerm(f1, new TALNEDEX.Psharp.Lang.Term[] { a20, a22, a24, a26, a28 });
+            // On success, control passes to cont with the bindings made; if any argument clashes,
+            // for example arg2 bound to a different type name, the unification fails and the
+            // engine backtracks.
+            return new dollar_unify_2(s11, s10, cont);
+        }
+        public override int arity() { return 5; }
+        public override string ToString() { return "dbtree_1_22_interfacemember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")"; }
+        static Dbtree__1__22Interfacemember_5()
+        {
+            Dbtree__1__22Interfacemember_5.f1 = SymbolTerm.makeSymbol("interfacemember", 5);
+            Dbtree__1__22Interfacemember_5.s3 = SymbolTerm.makeSymbol("System.Collections");
+            Dbtree__1__22Interfacemember_5.s4 = SymbolTerm.makeSymbol("System.Collections.IDictionaryEnumerator");
+            Dbtree__1__22Interfacemember_5.s5 = SymbolTerm.makeSymbol("property");
+            Dbtree__1__22Interfacemember_5.s6 = SymbolTerm.makeSymbol("field");
+            Dbtree__1__22Interfacemember_5.f7 = SymbolTerm.makeSymbol("Key", 1);
+            Dbtree__1__22Interfacemember_5.s8 = SymbolTerm.makeSymbol("System.Object");
+            // The nested Key term must exist before h12 is filled, because the outer fact holds s9
+            // as its fifth argument.
+            Dbtree__1__22Interfacemember_5.h11 = new TALNEDEX.Psharp.Lang.Term[] { s8 };
+            Dbtree__1__22Interfacemember_5.s9 = new StructureTerm(f7, Dbtree__1__22Interfacemember_5.h11);
+            Dbtree__1__22Interfacemember_5.h12 = new TALNEDEX.Psharp.Lang.Term[] { s3, s4, s5, s6, s9 };
+            Dbtree__1__22Interfacemember_5.s10 = new StructureTerm(f1, Dbtree__1__22Interfacemember_5.h12);
+        }
+    }
+}

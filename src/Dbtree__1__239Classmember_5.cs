@@ -1,0 +1,90 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates {
+public partial class Dbtree__1__239Classmember_5 : Predicate {
+  /// <summary>
+  /// Functor classmember/5, used both for the query and for the stored fact.
+  /// </summary>
+  internal static readonly SymbolTerm f1;
+  internal static readonly SymbolTerm s3;
+  internal static readonly SymbolTerm s4;
+  internal static readonly SymbolTerm s5;
+  internal static readonly SymbolTerm s6;
+  internal static readonly SymbolTerm f7;
+  internal static readonly SymbolTerm s8;
+  internal static readonly SymbolTerm s9;
+  internal static readonly Term[] h12;
+  internal static readonly StructureTerm s10;
+  internal static readonly Term[] h13;
+  /// <summary>
+  /// The fact for the ArrayList constructor that takes an ICollection; it differs from the Int32
+  /// overload only in the parameter symbol.
+  /// </summary>
+  internal static readonly StructureTerm s11;
+  public Term arg1;
+  public Term arg2;
+  public Term arg3;
+  public Term arg4;
+  public Term arg5;
+  public Dbtree__1__239Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+    arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont; 
+  }
+  public Dbtree__1__239Classmember_5() { }
+  public override void setArgument(Term[] args, Predicate cont) {
+    arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
+  /// <summary>
+  /// Deterministic: at most one answer, and no choice point is left.
+  /// </summary>
+  public override Predicate exec(Prolog engine) {
+    engine.setB0();
+    // Dereferencing resolves variable bindings before the comparison.
+    Term t1 = arg1.dereference();
+    Term t2 = arg2.dereference();
+    Term t3 = arg3.dereference();
+    Term t4 = arg4.dereference();
+    Term t5 = arg5.dereference();
+    Term t6;
+    Term[] t7;
+    t7 = new Term[]{t1,t2,t3,t4,t5};
+    t6 = new StructureTerm(f1,t7);
+    // Whole-term unification makes a query on constructor(void, X) bind X to
+    // System.Collections.ICollection here, and also to System.Int32 through the other fact.
+    return new dollar_unify_2(t6,s11,cont);
+  }
+  public override int arity() { return 5; }
+  public override String ToString() {
+    return "dbtree_1_239_classmember("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+  }
+  static Dbtree__1__239Classmember_5() {
+    f1 = SymbolTerm.makeSymbol("classmember",5);
+    {
+      s3 = SymbolTerm.makeSymbol("System.Collections");
+      s4 = SymbolTerm.makeSymbol("System.Collections.ArrayList");
+      // The third field holds "constructor" and the fourth holds "method", the same layout as the
+      // other constructor fact.
+      s5 = SymbolTerm.makeSymbol("constructor");
+      s6 = SymbolTerm.makeSymbol("method");
+      // Arity 2, void followed by one parameter type; an overload with more parameters would need
+      // a functor with a larger arity.
+      f7 = SymbolTerm.makeSymbol("constructor",2);
+      {
+        // The lower-case "void" differs from the symbol "System.Void" used by the method facts, so
+        // it matches only its exact spelling.
+        s8 = SymbolTerm.makeSymbol("void");
+        s9 = SymbolTerm.makeSymbol("System.Collections.ICollection");
+        h12 = new Term[2];
+        h12[0] = s8;
+        h12[1] = s9;
+        s10 = new StructureTerm(f7,h12);
+      }
+      h13 = new Term[5];
+      h13[0] = s3;
+      h13[1] = s4;
+      h13[2] = s5;
+      h13[3] = s6;
+      h13[4] = s10;
+      s11 = new StructureTerm(f1,h13);
+    }
+  }
+}
+}

@@ -1,0 +1,71 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Holds one fixed interfacemember/5 fact: IDictionaryEnumerator has instance method get_Entry
+	/// returning System.Collections.DictionaryEntry. A call succeeds only when all five arguments
+	/// unify with it.
+	/// </summary>
+	public class Dbtree__1__26Interfacemember_5 : Predicate
+	{
+		internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("interfacemember", 5);
+		internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+		internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.IDictionaryEnumerator");
+		internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+		internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+		internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("get_Entry", 1);
+		/// <summary>
+		/// The return type is stored as a symbol holding the full type name, not as a reference to
+		/// the type.
+		/// </summary>
+		internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Collections.DictionaryEntry");
+		
+		internal static readonly Term[] h11 = new Term[] {s8};
+		internal static readonly StructureTerm s9 = new StructureTerm(f7, h11);
+		
+		internal static readonly Term[] h12 = new Term[] {s3, s4, s5, s6, s9};
+		internal static readonly StructureTerm s10 = new StructureTerm(f1, h12);
+
+		public Term arg1, arg2, arg3, arg4, arg5;
+
+		public Dbtree__1__26Interfacemember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__26Interfacemember_5()
+		{
+		}
+
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			// Arguments are dereferenced so the goal term carries the callers' current bindings.
+			Term a = arg1.dereference(); Term b = arg2.dereference(); Term c = arg3.dereference(); Term d = arg4.dereference(); Term e = arg5.dereference();
+			Term _g;
+			Term[] _h = new Term[]{a, b, c, d, e};
+			_g = new StructureTerm(f1, _h);
+			// Unification happens in dollar_unify_2; on success it continues with cont, and on
+			// failure the engine backtracks.
+			return new dollar_unify_2(_g, s10, cont);
+		}
+		
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override System.String ToString()
+		{
+			return "dbtree_1_26_interfacemember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+	}
+}

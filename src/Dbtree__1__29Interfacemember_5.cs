@@ -1,0 +1,133 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact for the five-part interfacemember query: IDictionary's Item property, typed
+    /// System.Object.
+    /// </summary>
+    public class Dbtree__1__29Interfacemember_5 : Predicate
+    {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly Term[] h11;
+        internal static readonly StructureTerm s9;
+        internal static readonly Term[] h12;
+        internal static readonly StructureTerm s10;
+        /// <summary>
+        /// The five query arguments held for exec; free ones are bound on success.
+        /// </summary>
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__29Interfacemember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__29Interfacemember_5()
+        {
+        }
+
+        /// <summary>
+        /// Reuse entry point; args must provide at least five elements.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine)
+        {
+            // Sets the cut barrier to the current choice point.
+            engine.setB0();
+            // Follows bindings so the built query term uses the arguments' current values.
+            Term term = arg1.dereference();
+            Term term2 = arg2.dereference();
+            Term term3 = arg3.dereference();
+            Term term4 = arg4.dereference();
+            Term term5 = arg5.dereference();
+            // One unification decides success; there is no second solution to retry on
+            // backtracking.
+            return new dollar_unify_2(new StructureTerm(f1, new Term[]
+            {
+                term,
+                term2,
+                term3,
+                term4,
+                term5
+            }), s10, cont);
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override string ToString()
+        {
+            return string.Concat(new object[]
+            {
+                "dbtree_1_29_interfacemember(",
+                arg1,
+                ", ",
+                arg2,
+                ", ",
+                arg3,
+                ", ",
+                arg4,
+                ", ",
+                arg5,
+                ")"
+            });
+        }
+
+        /// <summary>
+        /// Built once per type and shared by every call.
+        /// </summary>
+        static Dbtree__1__29Interfacemember_5()
+        {
+            f1 = SymbolTerm.makeSymbol("interfacemember", 5);
+            s3 = SymbolTerm.makeSymbol("System.Collections");
+            s4 = SymbolTerm.makeSymbol("System.Collections.IDictionary");
+            s5 = SymbolTerm.makeSymbol("property");
+            s6 = SymbolTerm.makeSymbol("field");
+            f7 = SymbolTerm.makeSymbol("Item", 1);
+            s8 = SymbolTerm.makeSymbol("System.Object");
+            h11 = new Term[]
+            {
+                s8
+            };
+            s9 = new StructureTerm(f7, h11);
+            h12 = new Term[]
+            {
+                s3,
+                s4,
+                s5,
+                s6,
+                s9
+            };
+            // The stored record is interfacemember(System.Collections,
+            // System.Collections.IDictionary, property, field, Item(System.Object)).
+            s10 = new StructureTerm(f1, h12);
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+  /// <summary>
+  ///  File    : _dbtree__1__41Classmember_5.cs
+  ///  Purpose : Prolog coding of the class library
+  /// </summary>
+
+  public class Dbtree__1__41Classmember_5:Predicate {
+    /// <summary>
+    /// Each instance holds one fact; exec succeeds only if the five arguments unify with the
+    /// classmember term built in the static constructor.
+    /// </summary>
+    internal static readonly SymbolTerm f1;
+
+    internal static readonly SymbolTerm s3;
+
+    internal static readonly SymbolTerm s4;
+
+    internal static readonly SymbolTerm s5;
+
+    internal static readonly SymbolTerm s6;
+
+    internal static readonly SymbolTerm f7;
+
+    internal static readonly SymbolTerm s8;
+
+    internal static readonly Term[] h11;
+
+    internal static readonly StructureTerm s9;
+
+    internal static readonly Term[] h12;
+
+    internal static readonly StructureTerm s10;
+
+    public Term arg1;
+
+    public Term arg2;
+
+    public Term arg3;
+
+    public Term arg4;
+
+    public Term arg5;
+
+    public Dbtree__1__41Classmember_5(
+      Term a1, Term a2, Term a3, Term a4, Term a5
+      , Predicate cont
+    ) {
+      arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5;
+      this.cont = cont;
+    }
+
+    public Dbtree__1__41Classmember_5() {}
+
+    public override void setArgument(Term[] args, Predicate cont) {
+      arg1 = args[0];
+      arg2 = args[1];
+      arg3 = args[2];
+      arg4 = args[3];
+      arg5 = args[4];
+      this.cont = cont;
+    }
+
+    public override Predicate exec(Prolog engine) {
+      // Records the current choice point before unification so a cut in the continuation can
+      // return to it.
+      engine.setB0();
+      // Dereferencing first means a variable bound earlier is matched by its value, not by the
+      // variable cell.
+      Term a = arg1.dereference();
+      Term b = arg2.dereference();
+      Term c = arg3.dereference();
+      Term d = arg4.dereference();
+      Term e = arg5.dereference();
+      // The functor classmember/5 must match the one in s10, or unification always fails.
+      Term f = new StructureTerm(f1, new Term[] {a, b, c, d, e});
+      return new dollar_unify_2(f, s10, cont);
+    }
+
+    public override int arity() {
+      return 5;
+    }
+
+    public override string ToString() {
+      return "dbtree_1_41_classmember("
+        + arg1 + ", "
+        + arg2 + ", "
+        + arg3 + ", "
+        + arg4 + ", "
+        + arg5 + ")";
+    }
+
+    static Dbtree__1__41Classmember_5() {
+      f1 = SymbolTerm.makeSymbol("classmember", 5);
+      s3 = SymbolTerm.makeSymbol("System.Collections");
+      s4 = SymbolTerm.makeSymbol("System.Collections.SortedList");
+      s5 = SymbolTerm.makeSymbol("instance");
+      s6 = SymbolTerm.makeSymbol("method");
+      f7 = SymbolTerm.makeSymbol("get_Item", 2);
+      s8 = SymbolTerm.makeSymbol("System.Object");
+      // The same symbol appears twice: an Object return type, then an Object key parameter, giving
+      // get_Item arity 2.
+      h11 = new Term[] {s8, s8};
+      s9 = new StructureTerm(f7, h11);
+      h12 = new Term[] {s3, s4, s5, s6, s9};
+      // Built last because it refers to s9, which must already be set.
+      s10 = new StructureTerm(f1, h12);
+    }
+  }
+}

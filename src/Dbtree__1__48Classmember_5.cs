@@ -1,0 +1,75 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Holds one stored fact: SortedList has an instance method GetEnumerator whose single argument
+  /// is its return type, IDictionaryEnumerator.
+  /// </summary>
+  public class Dbtree__1__48Classmember_5 : Predicate
+  {
+    internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+    internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+    internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.SortedList");
+    internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+    internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+    internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("GetEnumerator", 1);
+    internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Collections.IDictionaryEnumerator");
+    internal static readonly Term[] h11 = { s8 };
+    internal static readonly StructureTerm s9 = new StructureTerm(f7, h11);
+    internal static readonly Term[] h12 = { s3, s4, s5, s6, s9 };
+    /// <summary>
+    /// The whole fact is built once at class load and shared, so every call unifies against the
+    /// same immutable term.
+    /// </summary>
+    internal static readonly StructureTerm s10 = new StructureTerm(f1, h12);
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    public Dbtree__1__48Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+    {
+      arg1 = a1;
+      arg2 = a2;
+      arg3 = a3;
+      arg4 = a4;
+      arg5 = a5;
+      this.cont = cont;
+    }
+    public Dbtree__1__48Classmember_5() { }
+    public override void setArgument(Term[] args, Predicate cont)
+    {
+      arg1 = args[0];
+      arg2 = args[1];
+      arg3 = args[2];
+      arg4 = args[3];
+      arg5 = args[4];
+      this.cont = cont;
+    }
+    public override Predicate exec(Prolog engine)
+    {
+      // Must run before any unification so the engine records the choice point this fact can be
+      // undone back to.
+      engine.setB0();
+      // Arguments may be bound variables; dereferencing first lets the unifier see their current
+      // values rather than the variable cells.
+      Term @__t1 = arg1.dereference();
+      Term @__t2 = arg2.dereference();
+      Term @__t3 = arg3.dereference();
+      Term @__t4 = arg4.dereference();
+      Term @__t5 = arg5.dereference();
+      Term f;
+      Term[] h = { @__t1, @__t2, @__t3, @__t4, @__t5 };
+      f = new StructureTerm(f1, h);
+      // Success hands control to cont; a mismatch in any of the five positions makes the goal fail
+      // instead.
+      return new dollar_unify_2(f, s10, cont);
+    }
+    public override int arity() { return 5; }
+    public override string ToString()
+    {
+      return "dbtree_1_48_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")" + "";
+    }
+  }
+}

@@ -1,0 +1,158 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+
+  /// <summary>
+  /// Holds one stored classmember/5 fact for the Clear member; exec unifies the five arguments
+  /// against it.
+  /// </summary>
+  public class Dbtree__1__58Classmember_5: Predicate {
+
+    internal static readonly SymbolTerm f1;
+
+    internal static readonly SymbolTerm s3;
+
+    internal static readonly SymbolTerm s4;
+
+    internal static readonly SymbolTerm s5;
+
+    internal static readonly SymbolTerm s6;
+
+    internal static readonly SymbolTerm f7;
+
+    internal static readonly SymbolTerm s8;
+
+    internal static readonly Term[] h11;
+
+    /// <summary>
+    /// The member term Clear(System.Void): arity 1, and its one argument is the return type.
+    /// </summary>
+    internal static readonly StructureTerm s9;
+
+    internal static readonly Term[] h12;
+
+    /// <summary>
+    /// The complete stored fact, shared across calls and never rebuilt.
+    /// </summary>
+    internal static readonly StructureTerm s10;
+
+    public Term arg1;
+
+    public Term arg2;
+
+    public Term arg3;
+
+    public Term arg4;
+
+    public Term arg5;
+
+    public Dbtree__1__58Classmember_5
+      (Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+
+      this.arg1 = a1;
+      this.arg2 = a2;
+      this.arg3 = a3;
+      this.arg4 = a4;
+      this.arg5 = a5;
+      this.cont = cont;
+    }
+
+    public Dbtree__1__58Classmember_5(){ }
+
+    /// <summary>
+    /// Expects at least five terms in args; a shorter array throws before cont is set.
+    /// </summary>
+    public override void setArgument(Term[] args, Predicate cont) {
+
+      this.arg1 = args[0];
+      this.arg2 = args[1];
+      this.arg3 = args[2];
+      this.arg4 = args[3];
+      this.arg5 = args[4];
+      this.cont = cont;
+    }
+
+    public override Predicate exec(Prolog engine) {
+
+      // Saves the current choice point for any cut reached later in the continuation.
+      engine.setB0();
+
+      // Dereferenced so that bound variables join the goal as their values.
+      Term a1 = this.arg1.dereference();
+      Term a2 = this.arg2.dereference();
+      Term a3 = this.arg3.dereference();
+      Term a4 = this.arg4.dereference();
+      Term a5 = this.arg5.dereference();
+
+      Term goal;
+        Term[] tempArray1;
+        Term[] tempArray2 = new Term[]{
+        a1, a2, a3, a4, a5}
+        ;
+        tempArray1 = tempArray2;
+        goal = new StructureTerm(Dbtree__1__58Classmember_5.f1,
+      tempArray1);
+
+      // dollar_unify_2 decides the match and continues with cont only on success.
+      return new dollar_unify_2(goal, Dbtree__1__58Classmember_5.s10,
+      this.cont);
+    }
+
+    public override int arity() {
+
+      return 5;
+    }
+
+    public override string ToString() {
+      object[] tempArray3 = new object[11] {
+        "dbtree_1_58_classmember(", this.arg1, ", ", this.arg2, ", ", this.arg3,
+        ", ", this.arg4, ", ", this.arg5, ")"};
+      return string.Concat(tempArray3);
+    }
+
+    static Dbtree__1__58Classmember_5() {
+
+      // Arity 5 must equal arity() and the five arguments the goal is built from.
+      Dbtree__1__58Classmember_5.f1 =
+        SymbolTerm.makeSymbol("classmember", 5);
+
+      Dbtree__1__58Classmember_5.s3 =
+        SymbolTerm.makeSymbol("System.Collections");
+
+      Dbtree__1__58Classmember_5.s4 =
+        SymbolTerm.makeSymbol("System.Collections.SortedList");
+
+      Dbtree__1__58Classmember_5.s5 =
+        SymbolTerm.makeSymbol("instance");
+
+      Dbtree__1__58Classmember_5.s6 = SymbolTerm.makeSymbol("method");
+
+      Dbtree__1__58Classmember_5.f7 =
+        SymbolTerm.makeSymbol("Clear", 1);
+
+      Dbtree__1__58Classmember_5.s8 =
+        SymbolTerm.makeSymbol("System.Void");
+
+      Term[] tempArray4 = new Term[1] {
+        Dbtree__1__58Classmember_5.s8} ;
+      Dbtree__1__58Classmember_5.h11 = tempArray4;
+
+      Dbtree__1__58Classmember_5.s9 = new
+        StructureTerm(Dbtree__1__58Classmember_5.f7,
+        Dbtree__1__58Classmember_5.h11);
+
+
+        // Positions are namespace, class, kind, category, member term; queries depend on this
+        // order.
+        Term[] tempArray5 = new Term[5] {
+          Dbtree__1__58Classmember_5.s3, Dbtree__1__58Classmember_5.s4,
+          Dbtree__1__58Classmember_5.s5, Dbtree__1__58Classmember_5.s6,
+          Dbtree__1__58Classmember_5.s9}
+          ;
+          Dbtree__1__58Classmember_5.h12 = tempArray5;
+      Dbtree__1__58Classmember_5.s10 = new
+        StructureTerm(Dbtree__1__58Classmember_5.f1,
+        Dbtree__1__58Classmember_5.h12);
+    }
+  }
+}

@@ -1,0 +1,75 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Holds one stored fact: Stack has an instance method CopyTo. The term's first argument is the
+  /// return type Void, followed by the parameter types Array and Int32, giving arity 3.
+  /// </summary>
+  public class Dbtree__1__5Classmember_5 : Predicate
+  {
+    internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+    internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+    internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.Stack");
+    internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+    internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+    internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("CopyTo", 3);
+    internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Void");
+    internal static readonly SymbolTerm s9 = SymbolTerm.makeSymbol("System.Array");
+    internal static readonly SymbolTerm s10 = SymbolTerm.makeSymbol("System.Int32");
+    /// <summary>
+    /// Order matters here: return type first, then parameters in declaration order; a query must
+    /// list them the same way to match.
+    /// </summary>
+    internal static readonly Term[] h13 = { s8, s9, s10 };
+    internal static readonly StructureTerm s11 = new StructureTerm(f7, h13);
+    internal static readonly Term[] h14 = { s3, s4, s5, s6, s11 };
+    internal static readonly StructureTerm s12 = new StructureTerm(f1, h14);
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    public Dbtree__1__5Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+    {
+      arg1 = a1;
+      arg2 = a2;
+      arg3 = a3;
+      arg4 = a4;
+      arg5 = a5;
+      this.cont = cont;
+    }
+    public Dbtree__1__5Classmember_5() { }
+    public override void setArgument(Term[] args, Predicate cont)
+    {
+      arg1 = args[0];
+      arg2 = args[1];
+      arg3 = args[2];
+      arg4 = args[3];
+      arg5 = args[4];
+      this.cont = cont;
+    }
+    public override Predicate exec(Prolog engine)
+    {
+      // Sets the backtrack point before any bindings are made, so a failed match can be rolled
+      // back.
+      engine.setB0();
+      // Dereferencing first lets already-bound query variables be compared by value.
+      Term @__t1 = arg1.dereference();
+      Term @__t2 = arg2.dereference();
+      Term @__t3 = arg3.dereference();
+      Term @__t4 = arg4.dereference();
+      Term @__t5 = arg5.dereference();
+      Term f;
+      Term[] h = { @__t1, @__t2, @__t3, @__t4, @__t5 };
+      f = new StructureTerm(f1, h);
+      // Continues with cont only when all five positions unify with the stored fact.
+      return new dollar_unify_2(f, s12, cont);
+    }
+    public override int arity() { return 5; }
+    public override string ToString()
+    {
+      return "dbtree_1_5_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")" + "";
+    }
+  }
+}

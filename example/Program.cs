@@ -8,26 +8,25 @@ using TALNEDEX.Psharp.Predicates;
 
 static class Program
 {
-    static readonly Dictionary<string, Func<Term[], Predicate>> relations = new Dictionary<string, Func<Term[], Predicate>>
+    static readonly Dictionary<string, (int arity, Func<Term[], Predicate> goal)> relations = new Dictionary<string, (int, Func<Term[], Predicate>)>
     {
-        ["classmember"] = a => new Classmember_5(a[0], a[1], a[2], a[3], a[4], new Success()),
-        ["interfacemember"] = a => new Interfacemember_5(a[0], a[1], a[2], a[3], a[4], new Success()),
-        ["structmember"] = a => new Structmember_5(a[0], a[1], a[2], a[3], a[4], new Success()),
-        ["derives"] = a => new Derives_2(a[0], a[1], new Success()),
+        ["classmember"] = (5, a => new Classmember_5(a[0], a[1], a[2], a[3], a[4], new Success())),
+        ["interfacemember"] = (5, a => new Interfacemember_5(a[0], a[1], a[2], a[3], a[4], new Success())),
+        ["structmember"] = (5, a => new Structmember_5(a[0], a[1], a[2], a[3], a[4], new Success())),
+        ["derives"] = (2, a => new Derives_2(a[0], a[1], new Success())),
     };
 
     static int Main(string[] argv)
     {
-        int arity = argv.Length > 0 && argv[0] == "derives" ? 2 : 5;
-        if (argv.Length != arity + 1 || !relations.ContainsKey(argv[0]))
+        if (argv.Length == 0 || !relations.TryGetValue(argv[0], out var relation) || argv.Length != relation.arity + 1)
         {
             Console.Error.WriteLine("usage: classmember|interfacemember|structmember ARG ARG ARG ARG ARG, or derives BASE DERIVED   (_ for an unknown)");
             return 1;
         }
-        Term[] args = new Term[arity];
-        for (int i = 0; i < arity; i++)
+        Term[] args = new Term[relation.arity];
+        for (int i = 0; i < args.Length; i++)
             args[i] = argv[i + 1] == "_" ? new VariableTerm() : SymbolTerm.makeSymbol(argv[i + 1]);
-        Predicate goal = relations[argv[0]](args);
+        Predicate goal = relation.goal(args);
         Prolog engine = new Prolog();
         bool found = engine.call(goal);
         if (!found)

@@ -1,0 +1,49 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+/*
+   classmember(
+     'System.Collections',
+     'System.Collections.Hashtable',
+     instance,
+     method,
+     'OnDeserialization'('System.Void', 'System.Object')
+   ).
+*/
+ public class Dbtree__1__103Classmember_5 : Predicate
+ {
+ internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+ internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+ internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.Hashtable");
+ internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+ internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+ /// <summary>
+ /// OnDeserialization is stored with arity 2: a void return and one System.Object parameter.
+ /// </summary>
+ internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("OnDeserialization", 2);
+ internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Void");
+ internal static readonly SymbolTerm s9 = SymbolTerm.makeSymbol("System.Object");
+ internal static readonly Term[] h12 = {s8,s9};
+ internal static readonly StructureTerm s10 = new StructureTerm(f7, h12);
+ internal static readonly Term[] h13 = {s3,s4,s5,s6,s10};
+ internal static readonly StructureTerm s11 = new StructureTerm(f1, h13);
+ public Term arg1, arg2, arg3, arg4, arg5;
+ public Dbtree__1__103Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) { arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont; }
+ public Dbtree__1__103Classmember_5() {}
+
+ public override void setArgument(Term[] args, Predicate cont)
+ { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
+ public override Predicate exec(Prolog engine)
+ { engine.setB0();
+  Term t21 = arg1.dereference(), t22 = arg2.dereference(), t23 = arg3.dereference(), t24 = arg4.dereference(), t25 = arg5.dereference(); Term t26; Term[] t27;
+  Term[] t28 = {t21,t22,t23,t24,t25};
+  t27 = t28; t26 = new StructureTerm(f1,t27);
+  // Same single-fact match as the CopyTo class.
+  return new dollar_unify_2(t26, (Term) s11, cont);
+ }
+ public override int arity() { return 5; }
+ public override string ToString()
+  { return "dbtree_1_103_classmember("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")"; }
+ }
+}

@@ -1,0 +1,67 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using System.Collections;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// This fact has the same shape, for get_Count with result type System.Int32.
+    /// </summary>
+    public class Dbtree__1__115Classmember_5 : Predicate
+    { 
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly Term[] h11;
+        internal static readonly StructureTerm s9;
+        internal static readonly Term[] h12;
+        internal static readonly StructureTerm s10;
+        public Term arg1; 
+        public Term arg2; 
+        public Term arg3; 
+        public Term arg4; 
+        public Term arg5; 
+        public Dbtree__1__115Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            arg1 = a1; arg2 = a2; arg3 = a3; arg4 = a4; arg5 = a5; this.cont = cont; 
+        }
+        public Dbtree__1__115Classmember_5() {}
+
+        public override void setArgument(Term[] args, Predicate cont) {
+            arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; 
+        }
+
+        public override Predicate exec(Prolog engine) {
+            engine.setB0();
+            // An argument that was passed as null would throw here, so every argument must be a
+            // term, possibly an unbound variable.
+            Term a1 = arg1.dereference(); Term a2 = arg2.dereference(); Term a3 = arg3.dereference(); Term a4 = arg4.dereference(); Term a5 = arg5.dereference();
+            Term s1; 
+            s1 = new StructureTerm(f1, new Term[] {a1, a2, a3, a4, a5});
+            return new dollar_unify_2(s1, s10, cont);
+        }
+
+        public override int arity() { return 5; }
+        public override String ToString() {
+            return "dbtree_1_115_classmember("+arg1+", "+arg2+", "+arg3+", "+arg4+", "+arg5+")";
+        }
+  
+
+
+        static Dbtree__1__115Classmember_5() { 
+            f1 = SymbolTerm.makeSymbol("classmember", 5);
+            s3 = SymbolTerm.makeSymbol("System.Collections");
+            s4 = SymbolTerm.makeSymbol("System.Collections.Hashtable");
+            s5 = SymbolTerm.makeSymbol("instance");
+            s6 = SymbolTerm.makeSymbol("method");
+            f7 = SymbolTerm.makeSymbol("get_Count", 1);
+            s8 = SymbolTerm.makeSymbol("System.Int32");
+            h11 = new Term[] { s8, };
+            s9 = new StructureTerm(f7, h11);
+            h12 = new Term[] { s3, s4, s5, s6, s9, };
+            s10 = new StructureTerm(f1, h12);
+        } }
+ } // package TALNEDEX.Psharp.Predicates

@@ -1,0 +1,120 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates{
+public class Dbtree__1__181Classmember_5 : Predicate{
+
+static internal readonly SymbolTerm f1;
+static internal readonly SymbolTerm s3;
+static internal readonly SymbolTerm s4;
+static internal readonly SymbolTerm s5;
+static internal readonly SymbolTerm s6;
+static internal readonly SymbolTerm f7;
+static internal readonly SymbolTerm s8;
+static internal readonly Term[] h11;
+static internal readonly StructureTerm s9;
+static internal readonly Term[] h12;
+static internal readonly StructureTerm s10;
+
+public Term arg1;
+
+public Term arg2;
+
+public Term arg3;
+
+public Term arg4;
+
+public Term arg5;
+
+public Dbtree__1__181Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+{
+arg1 = a1;
+
+arg2 = a2;
+
+arg3 = a3;
+
+arg4 = a4;
+
+arg5 = a5;
+
+
+this.cont = cont;}
+
+/// <summary>
+/// Lets the engine create the predicate first and supply arguments later through setArgument.
+/// </summary>
+public Dbtree__1__181Classmember_5(){
+}
+/// <summary>
+/// args must hold at least five terms; only the first five are read.
+/// </summary>
+public override void setArgument(Term[] args, Predicate cont){
+arg1 = args[0];
+
+arg2 = args[1];
+
+arg3 = args[2];
+
+arg4 = args[3];
+
+arg5 = args[4];
+
+
+this.cont = cont;}
+/// <summary>
+/// Succeeds once when the five arguments unify with the stored fact, then passes control to cont.
+/// On mismatch the unify fails and the engine backtracks; this predicate leaves no alternatives of
+/// its own.
+/// </summary>
+public override Predicate exec(Prolog engine){
+// Records the current choice point first, so that a cut inside cont cuts back to this call.
+engine.setB0();Term t1; 
+Term t2; 
+Term t3; 
+Term t4; 
+Term t5; 
+// Dereferencing follows bound variable chains, so the goal term holds the values the arguments are
+// currently bound to, not intermediate variable cells.
+t1 = arg1.dereference(); 
+t2 = arg2.dereference(); 
+t3 = arg3.dereference(); 
+t4 = arg4.dereference(); 
+t5 = arg5.dereference(); 
+Term t502;
+// The goal is rebuilt as classmember/5 so that a single unification against s10 matches all five
+// positions at once, instead of one unify per argument.
+Term[] t501= {t1, t2, t3, t4, t5};t502 = new StructureTerm(f1, t501);
+return new dollar_unify_2(t502,s10,cont); 
+}
+public override int arity(){ return 5;}
+/// <summary>
+/// Output shows the Prolog name and the current, possibly unbound, arguments. It does not show the
+/// stored fact.
+/// </summary>
+public override String ToString() {return "dbtree_1_181_classmember(" + arg1 + ", "  + arg2 + ", "  + arg3 + ", "  + arg4 + ", "  + arg5  + ")";}
+
+static Dbtree__1__181Classmember_5()
+{
+// Arity 5 must match arity() and the five-element arrays below, or the unification never succeeds.
+f1 = SymbolTerm.makeSymbol("classmember", 5);
+s3 = SymbolTerm.makeSymbol("System.Collections");
+s4 = SymbolTerm.makeSymbol("System.Collections.ArrayList");
+s5 = SymbolTerm.makeSymbol("static");
+s6 = SymbolTerm.makeSymbol("method");
+f7 = SymbolTerm.makeSymbol("Synchronized", 2);
+s8 = SymbolTerm.makeSymbol("System.Collections.IList");
+// Both slots of Synchronized/2 are IList, which records the overload that takes and returns an
+// IList.
+Term[] t511014 = {s8, s8};h11 = t511014;
+
+// s9 must be built before h12, because h12 holds s9 as its fifth element; reversing the order
+// would put a null in the fact.
+s9 = new StructureTerm(f7, h11);
+Term[] t51015 = {s3, s4, s5, s6, s9};h12 = t51015;
+
+// The finished fact is classmember(System.Collections, System.Collections.ArrayList, static,
+// method, Synchronized(IList, IList)). It is built once and shared by every call, so it must not
+// be changed after this constructor.
+s10 = new StructureTerm(f1, h12);
+}}
+}

@@ -1,0 +1,97 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+    using System;
+    using System.Collections;
+    using TALNEDEX.Psharp.Lang;
+    /// <summary>
+    /// Fact: ArrayList has the Capacity property of type System.Int32.
+    /// </summary>
+    public class Dbtree__1__194Classmember_5 : Predicate
+    {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly Term[] h11;
+        internal static readonly StructureTerm s9;
+        internal static readonly Term[] h12;
+        internal static readonly StructureTerm s10;
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__194Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__194Classmember_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term a;
+            Term b;
+            Term c;
+            Term d;
+            Term e;
+            Term t2;
+            Term[] terms;
+            a = this.arg1.dereference();
+            b = this.arg2.dereference();
+            c = this.arg3.dereference();
+            d = this.arg4.dereference();
+            e = this.arg5.dereference();
+            terms = new Term[5] { a, b, c, d, e };
+            t2 = new StructureTerm(f1, terms);
+            return new dollar_unify_2(t2, (Term)s10, this.cont);
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override string ToString()
+        {
+            return "dbtree_1_194_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+        }
+
+        static Dbtree__1__194Classmember_5()
+        {
+            f1 = SymbolTerm.makeSymbol("classmember", 5);
+            s3 = SymbolTerm.makeSymbol("System.Collections");
+            s4 = SymbolTerm.makeSymbol("System.Collections.ArrayList");
+            s5 = SymbolTerm.makeSymbol("property");
+            s6 = SymbolTerm.makeSymbol("field");
+            f7 = SymbolTerm.makeSymbol("Capacity", 1);
+            s8 = SymbolTerm.makeSymbol("System.Int32");
+            h11 = new Term[1] { s8 };
+            s9 = new StructureTerm(f7, h11);
+            h12 = new Term[5] { s3, s4, s5, s6, s9 };
+            s10 = new StructureTerm(f1, h12);
+        }
+    }
+}

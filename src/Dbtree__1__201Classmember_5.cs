@@ -1,0 +1,109 @@
+namespace TALNEDEX.Psharp.Predicates {
+    using TALNEDEX.Psharp.Lang;
+    /// <summary>
+    /// Holds one fact for ArrayList's set_Item, the indexer setter. Its shape is (Void, Int32,
+    /// Object): return type, then the index type, then the value type.
+    /// </summary>
+    public class Dbtree__1__201Classmember_5 : Predicate {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly SymbolTerm s9;
+        internal static readonly SymbolTerm s10;
+        internal static readonly Term[] h13;
+        internal static readonly StructureTerm s11;
+        internal static readonly Term[] h14;
+        internal static readonly StructureTerm s12;
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__201Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            this.arg1=a1;
+            this.arg2=a2;
+            this.arg3=a3;
+            this.arg4=a4;
+            this.arg5=a5;
+            this.cont=cont;
+        }
+
+        public Dbtree__1__201Classmember_5() {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont) {
+            this.arg1=args[0];
+            this.arg2=args[1];
+            this.arg3=args[2];
+            this.arg4=args[3];
+            this.arg5=args[4];
+            this.cont=cont;
+        }
+
+        public override Predicate exec(Prolog engine) {
+            engine.setB0();
+            Term v000=((Term)(this.arg1)).dereference();
+            Term v001=((Term)(this.arg2)).dereference();
+            Term v002=((Term)(this.arg3)).dereference();
+            Term v003=((Term)(this.arg4)).dereference();
+            Term v004=((Term)(this.arg5)).dereference();
+            Term v010;
+            Term[] v011;
+            {
+                Term[] a0=new Term[5];
+                a0[0]=v000;
+                a0[1]=v001;
+                a0[2]=v002;
+                a0[3]=v003;
+                a0[4]=v004;
+                v011=a0;
+            }
+            v010=new StructureTerm(f1,v011);
+            return new dollar_unify_2(v010,s12,this.cont);
+        }
+
+        public override int arity() {
+            return 5;
+        }
+
+        public override string ToString() {
+            return "dbtree_1_201_classmember("+this.arg1+", "+this.arg2+", "+this.arg3+", "+this.arg4+", "+this.arg5+")";
+        }
+
+        static Dbtree__1__201Classmember_5() {
+            Dbtree__1__201Classmember_5.f1=SymbolTerm.makeSymbol("classmember",5);
+            Dbtree__1__201Classmember_5.s3=SymbolTerm.makeSymbol("System.Collections");
+            Dbtree__1__201Classmember_5.s4=SymbolTerm.makeSymbol("System.Collections.ArrayList");
+            Dbtree__1__201Classmember_5.s5=SymbolTerm.makeSymbol("instance");
+            Dbtree__1__201Classmember_5.s6=SymbolTerm.makeSymbol("method");
+            // The indexer is stored under its accessor method name, so a query has to use set_Item
+            // to match it. A query written as a property name will not match.
+            Dbtree__1__201Classmember_5.f7=SymbolTerm.makeSymbol("set_Item",3);
+            Dbtree__1__201Classmember_5.s8=SymbolTerm.makeSymbol("System.Void");
+            Dbtree__1__201Classmember_5.s9=SymbolTerm.makeSymbol("System.Int32");
+            Dbtree__1__201Classmember_5.s10=SymbolTerm.makeSymbol("System.Object");
+            {
+                Term[] a=new Term[3];
+                a[0]=s8;
+                a[1]=s9;
+                a[2]=s10;
+                h13=a;
+            }
+            s11=new StructureTerm(f7,h13);
+            {
+                Term[] a=new Term[5];
+                a[0]=s3;
+                a[1]=s4;
+                a[2]=s5;
+                a[3]=s6;
+                a[4]=s11;
+                h14=a;
+            }
+            s12=new StructureTerm(f1,h14);
+        }
+    }
+}

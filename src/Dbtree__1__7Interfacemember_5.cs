@@ -1,0 +1,115 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Holds one fact: the IList interface has an instance method Remove, returning System.Void and
+	/// taking one System.Object argument.
+	/// </summary>
+	public class Dbtree__1__7Interfacemember_5 : Predicate
+	{
+		internal static readonly SymbolTerm f1;
+		internal static readonly SymbolTerm s3;
+		internal static readonly SymbolTerm s4;
+		internal static readonly SymbolTerm s5;
+		internal static readonly SymbolTerm s6;
+		internal static readonly SymbolTerm f7;
+		internal static readonly SymbolTerm s8;
+		internal static readonly SymbolTerm s9;
+		internal static readonly Term[] h12;
+		internal static readonly StructureTerm s10;
+		internal static readonly Term[] h13;
+		internal static readonly StructureTerm s11;
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__7Interfacemember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__1__7Interfacemember_5()
+		{
+		}
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+		public override Predicate exec(Prolog engine)
+		{
+			engine.setB0();
+			Term a = this.arg1.dereference();
+			Term b = this.arg2.dereference();
+			Term c = this.arg3.dereference();
+			Term d = this.arg4.dereference();
+			Term e = this.arg5.dereference();
+			Term term;
+			Term[] array = new Term[]
+			{
+				a,
+				b,
+				c,
+				d,
+				e
+			};
+			term = new StructureTerm(Dbtree__1__7Interfacemember_5.f1, array);
+			return new dollar_unify_2(term, Dbtree__1__7Interfacemember_5.s11, this.cont);
+		}
+		public override int arity()
+		{
+			return 5;
+		}
+		public override string ToString()
+		{
+            object[] a = new object[11];
+			a[0] = "dbtree_1_7_interfacemember(";
+			a[1] = this.arg1;
+			a[2] = ", ";
+			a[3] = this.arg2;
+			a[4] = ", ";
+			a[5] = this.arg3;
+			a[6] = ", ";
+			a[7] = this.arg4;
+			a[8] = ", ";
+			a[9] = this.arg5;
+			a[10] = ")";
+			return string.Concat(a);
+		}
+		static Dbtree__1__7Interfacemember_5()
+		{
+			Dbtree__1__7Interfacemember_5.f1 = SymbolTerm.makeSymbol("interfacemember", 5);
+			Dbtree__1__7Interfacemember_5.s3 = SymbolTerm.makeSymbol("System.Collections");
+			Dbtree__1__7Interfacemember_5.s4 = SymbolTerm.makeSymbol("System.Collections.IList");
+			Dbtree__1__7Interfacemember_5.s5 = SymbolTerm.makeSymbol("instance");
+			Dbtree__1__7Interfacemember_5.s6 = SymbolTerm.makeSymbol("method");
+			// Remove/2 carries the return type and one parameter type, so 1 + 1 gives 2.
+			Dbtree__1__7Interfacemember_5.f7 = SymbolTerm.makeSymbol("Remove", 2);
+			Dbtree__1__7Interfacemember_5.s8 = SymbolTerm.makeSymbol("System.Void");
+			Dbtree__1__7Interfacemember_5.s9 = SymbolTerm.makeSymbol("System.Object");
+			Term[] a = new Term[2];
+			a[0] = Dbtree__1__7Interfacemember_5.s8;
+			a[1] = Dbtree__1__7Interfacemember_5.s9;
+			Dbtree__1__7Interfacemember_5.h12 = a;
+			Dbtree__1__7Interfacemember_5.s10 = new StructureTerm(Dbtree__1__7Interfacemember_5.f7, Dbtree__1__7Interfacemember_5.h12);
+			a = new Term[5];
+			a[0] = Dbtree__1__7Interfacemember_5.s3;
+			a[1] = Dbtree__1__7Interfacemember_5.s4;
+			a[2] = Dbtree__1__7Interfacemember_5.s5;
+			a[3] = Dbtree__1__7Interfacemember_5.s6;
+			a[4] = Dbtree__1__7Interfacemember_5.s10;
+			Dbtree__1__7Interfacemember_5.h13 = a;
+			Dbtree__1__7Interfacemember_5.s11 = new StructureTerm(Dbtree__1__7Interfacemember_5.f1, Dbtree__1__7Interfacemember_5.h13);
+		}
+	}
+}

@@ -59,9 +59,9 @@ namespace TALNEDEX.Psharp.Predicates
   Term t0 = arg1.dereference(), t1 = arg2.dereference(), t2 = arg3.dereference(), t3 = arg4.dereference(), t4 = arg5.dereference(); Term t5; Term[] t6;
   Term[] t = {t0,t1,t2,t3,t4};
   t6 = t; t5 = new StructureTerm(f1,t6);
-  // The cast picks the Term parameter of dollar_unify_2. The fact term is shared and static, so
-  // unification must bind only the caller's variables and never change s12 itself.
-  return new dollar_unify_2(t5, (Term) s12, cont);
+  // The fact term is shared and static, so unification must bind only the caller's variables
+  // and never change s12 itself.
+  return new dollar_unify_2(t5, s12, cont);
  }
  /// <summary>
  /// This must stay 5 to agree with f1 and with the five fields read in setArgument.

@@ -42,7 +42,7 @@ namespace TALNEDEX.Psharp.Predicates
   t13 = t14; t12 = new StructureTerm(f1,t13);
   // Same single-fact match as the CopyTo class. This clause succeeds at most once for a given
   // goal.
-  return new dollar_unify_2(t12, (Term) s11, cont);
+  return new dollar_unify_2(t12, s11, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

@@ -40,7 +40,7 @@ namespace TALNEDEX.Psharp.Predicates
   Term[] t21 = {t14,t15,t16,t17,t18};
   t20 = t21; t19 = new StructureTerm(f1,t20);
   // Same single-fact match as the CopyTo class.
-  return new dollar_unify_2(t19, (Term) s11, cont);
+  return new dollar_unify_2(t19, s11, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

@@ -40,7 +40,7 @@ namespace TALNEDEX.Psharp.Predicates
   Term[] t28 = {t21,t22,t23,t24,t25};
   t27 = t28; t26 = new StructureTerm(f1,t27);
   // Same single-fact match as the CopyTo class.
-  return new dollar_unify_2(t26, (Term) s11, cont);
+  return new dollar_unify_2(t26, s11, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

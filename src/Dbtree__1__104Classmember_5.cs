@@ -44,7 +44,7 @@ namespace TALNEDEX.Psharp.Predicates
   t34 = t35; t33 = new StructureTerm(f1,t34);
   // Same single-fact match as the CopyTo class. For example, a query whose signature argument is
   // get_Item(T, T) succeeds and binds T to System.Object.
-  return new dollar_unify_2(t33, (Term) s10, cont);
+  return new dollar_unify_2(t33, s10, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

@@ -41,7 +41,7 @@ namespace TALNEDEX.Psharp.Predicates
   Term[] t42 = {t35,t36,t37,t38,t39};
   t41 = t42; t40 = new StructureTerm(f1,t41);
   // Same single-fact match as the CopyTo class.
-  return new dollar_unify_2(t40, (Term) s11, cont);
+  return new dollar_unify_2(t40, s11, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

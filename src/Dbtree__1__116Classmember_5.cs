@@ -74,7 +74,7 @@ namespace TALNEDEX.Psharp.Predicates
             t7 = new StructureTerm(f1, t8);
             // Success hands over to cont. Failure backtracks, and any bindings made along the way
             // are undone by the engine.
-            return new dollar_unify_2(t7, ((Term) s10), cont);
+            return new dollar_unify_2(t7, s10, cont);
         }
         
         public override int arity()

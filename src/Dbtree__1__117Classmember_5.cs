@@ -70,7 +70,7 @@ namespace TALNEDEX.Psharp.Predicates
             t7 = new StructureTerm(f1, t8);
             // Unification either binds free query variables and continues with cont, or fails and
             // backtracks.
-            return new dollar_unify_2(t7, ((Term) s10), cont);
+            return new dollar_unify_2(t7, s10, cont);
         }
         
         public override int arity()

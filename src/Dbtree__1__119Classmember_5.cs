@@ -73,7 +73,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term[] t9 = new Term[]{t1, t2, t3, t4, t5};
             t8 = t9;
             t7 = new StructureTerm(f1, t8);
-            return new dollar_unify_2(t7, ((Term) s14), cont);
+            return new dollar_unify_2(t7, s14, cont);
         }
         
         public override int arity()

@@ -50,7 +50,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term[] t6 = new Term[]{t1, t2};
             t5 = t6;
             t4 = new StructureTerm(f1, t5);
-            return new dollar_unify_2(t4, ((Term) s5), cont);
+            return new dollar_unify_2(t4, s5, cont);
         }
         
         public override int arity()

@@ -53,7 +53,7 @@ namespace TALNEDEX.Psharp.Predicates {
             t1 = new StructureTerm(f1, e);
             // Success runs cont with any bindings made; a mismatch fails, and the engine undoes
             // those bindings on backtracking.
-            return new dollar_unify_2(t1, (Term)s10, cont);
+            return new dollar_unify_2(t1, s10, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_177_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }

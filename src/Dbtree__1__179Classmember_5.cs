@@ -52,7 +52,7 @@ namespace TALNEDEX.Psharp.Predicates {
             t1 = new StructureTerm(f1, e);
             // Only a full unification of all five positions succeeds; partial matches fail and are
             // undone by backtracking.
-            return new dollar_unify_2(t1, (Term)s11, cont);
+            return new dollar_unify_2(t1, s11, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_179_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }

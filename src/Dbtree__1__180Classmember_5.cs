@@ -50,7 +50,7 @@ namespace TALNEDEX.Psharp.Predicates {
             Term[] e = new Term[]{a1, a2, a3, a4, a5};
             t1 = new StructureTerm(f1, e);
             // Succeeds into cont only when the whole fact unifies.
-            return new dollar_unify_2(t1, (Term)s11, cont);
+            return new dollar_unify_2(t1, s11, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_180_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }

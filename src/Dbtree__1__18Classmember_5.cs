@@ -53,7 +53,7 @@ namespace TALNEDEX.Psharp.Predicates {
             t1 = new StructureTerm(f1, e);
             // On success, execution continues with cont and the bindings made; on a mismatch, the
             // engine backtracks.
-            return new dollar_unify_2(t1, (Term)s11, cont);
+            return new dollar_unify_2(t1, s11, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_18_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")"; }

@@ -85,7 +85,7 @@ namespace TALNEDEX.Psharp.Predicates
             // Unification either binds the unbound arguments to the fact's values and continues
             // with cont, or fails and lets the engine backtrack. This predicate has no alternative
             // clause, so it yields at most one answer.
-            return new dollar_unify_2(t2, (Term)s10, this.cont);
+            return new dollar_unify_2(t2, s10, this.cont);
         }
 
         public override int arity()

@@ -69,7 +69,7 @@ namespace TALNEDEX.Psharp.Predicates
             e = this.arg5.dereference();
             terms = new Term[5] { a, b, c, d, e };
             t2 = new StructureTerm(f1, terms);
-            return new dollar_unify_2(t2, (Term)s12, this.cont);
+            return new dollar_unify_2(t2, s12, this.cont);
         }
 
         public override int arity()

@@ -76,7 +76,7 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			// Rebuilds the goal as derives(A, B) so a single unification checks or binds both
 			// arguments at once.
-			return (new dollar_unify_2((Term)new StructureTerm(f1, new Term[]{(Term)arg1.dereference(), (Term)arg2.dereference()}), (Term)s5, cont));
+			return (new dollar_unify_2(new StructureTerm(f1, new Term[]{arg1.dereference(), arg2.dereference()}), s5, cont));
 		}
 
 

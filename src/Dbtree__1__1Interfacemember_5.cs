@@ -108,7 +108,7 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			// A goal with unbound arguments gets them bound to the matching parts of this fact on
 			// success.
-			return (new dollar_unify_2((Term)new StructureTerm(f1, new Term[]{(Term)arg1.dereference(), (Term)arg2.dereference(), (Term)arg3.dereference(), (Term)arg4.dereference(), (Term)arg5.dereference()}), (Term)s10, cont));
+			return (new dollar_unify_2(new StructureTerm(f1, new Term[]{arg1.dereference(), arg2.dereference(), arg3.dereference(), arg4.dereference(), arg5.dereference()}), s10, cont));
 		}
 
 

@@ -106,7 +106,7 @@ namespace TALNEDEX.Psharp.Predicates
 		{
 			engine.setB0();
 			// Unifies the goal with the stored fact and passes control to cont only on success.
-			return (new dollar_unify_2((Term)new StructureTerm(f1, new Term[]{(Term)arg1.dereference(), (Term)arg2.dereference(), (Term)arg3.dereference(), (Term)arg4.dereference(), (Term)arg5.dereference()}), (Term)s10, cont));
+			return (new dollar_unify_2(new StructureTerm(f1, new Term[]{arg1.dereference(), arg2.dereference(), arg3.dereference(), arg4.dereference(), arg5.dereference()}), s10, cont));
 		}
 
 

@@ -54,11 +54,11 @@ namespace TALNEDEX.Psharp.Predicates {
         /// </summary>
         public override Predicate exec(Prolog engine) {
             engine.setB0();
-            Term v000=((Term)(this.arg1)).dereference();
-            Term v001=((Term)(this.arg2)).dereference();
-            Term v002=((Term)(this.arg3)).dereference();
-            Term v003=((Term)(this.arg4)).dereference();
-            Term v004=((Term)(this.arg5)).dereference();
+            Term v000=this.arg1.dereference();
+            Term v001=this.arg2.dereference();
+            Term v002=this.arg3.dereference();
+            Term v003=this.arg4.dereference();
+            Term v004=this.arg5.dereference();
             Term v010;
             Term[] v011;
             {

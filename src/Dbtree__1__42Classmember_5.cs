@@ -93,7 +93,7 @@ namespace TALNEDEX.Psharp.Predicates
 			f = new StructureTerm(f1, g);
 			// Success or failure is left to dollar_unify_2; on success control passes to cont, so
 			// this predicate yields at most one answer.
-			return new dollar_unify_2(f, (Term) s11, cont);
+			return new dollar_unify_2(f, s11, cont);
 		}
 		/// <summary>
 		/// Must stay 5 to match the five argument slots and the arity of the stored fact's functor.

@@ -70,7 +70,7 @@ namespace TALNEDEX.Psharp.Predicates
 			h[4] = e;
 			g = h;
 			f = new StructureTerm(f1, g);
-			return new dollar_unify_2(f, (Term) s11, cont);
+			return new dollar_unify_2(f, s11, cont);
 		}
 		public override int arity() => 5;
 		public override string ToString()

@@ -110,7 +110,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term term6 = new StructureTerm(f1, termArray2);
             // Unbound arguments come back bound to the fact's parts, and bound ones must match
             // exactly or the goal fails.
-            return new dollar_unify_2(term6, (Term)s12, this.cont);
+            return new dollar_unify_2(term6, s12, this.cont);
         }
 
         public override int arity()

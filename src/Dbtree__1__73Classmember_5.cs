@@ -103,7 +103,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term term6 = new StructureTerm(f1, termArray2);
             // Hands success to cont. On failure the engine backtracks, and no binding from this
             // call is left behind.
-            return new dollar_unify_2(term6, (Term)s11, this.cont);
+            return new dollar_unify_2(term6, s11, this.cont);
         }
 
         public override int arity()

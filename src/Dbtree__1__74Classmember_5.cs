@@ -103,7 +103,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term term6 = new StructureTerm(f1, termArray2);
             // The fifth argument unifies with the whole 'Contains'(...) term, so a caller can
             // match on the name, the arity or individual types.
-            return new dollar_unify_2(term6, (Term)s11, this.cont);
+            return new dollar_unify_2(term6, s11, this.cont);
         }
 
         public override int arity()

@@ -101,7 +101,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term term6 = new StructureTerm(f1, termArray2);
             // The stored s10 is shared across calls; unification binds only the caller's
             // variables.
-            return new dollar_unify_2(term6, (Term)s10, this.cont);
+            return new dollar_unify_2(term6, s10, this.cont);
         }
 
         public override int arity()

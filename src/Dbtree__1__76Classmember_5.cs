@@ -99,7 +99,7 @@ namespace TALNEDEX.Psharp.Predicates
             termArray2[4] = term5;
             Term term6 = new StructureTerm(f1, termArray2);
             // Succeeds at most once; on failure the engine backtracks.
-            return new dollar_unify_2(term6, (Term)s10, this.cont);
+            return new dollar_unify_2(term6, s10, this.cont);
         }
 
         public override int arity()

@@ -100,7 +100,7 @@ namespace TALNEDEX.Psharp.Predicates
             Term term6 = new StructureTerm(f1, termArray2);
             // Unbound arguments are bound to the fact's atoms. On success control passes to cont;
             // on failure the engine backtracks.
-            return new dollar_unify_2(term6, (Term)s10, this.cont);
+            return new dollar_unify_2(term6, s10, this.cont);
         }
 
         public override int arity()

@@ -68,7 +68,7 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			// Hands the dereferenced arguments to a tree dispatcher; this class stores no fact of
 			// its own.
-			return (new Dbtree__4__240Classmember_5((Term)arg1.dereference(), (Term)arg2.dereference(), (Term)arg3.dereference(), (Term)arg4.dereference(), (Term)arg5.dereference(), cont));
+			return (new Dbtree__4__240Classmember_5(arg1.dereference(), arg2.dereference(), arg3.dereference(), arg4.dereference(), arg5.dereference(), cont));
 		}
 
 

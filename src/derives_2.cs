@@ -52,7 +52,7 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			return (new Dbtree__3__13Derives_2((Term)arg1.dereference(), (Term)arg2.dereference(), cont));
+			return (new Dbtree__3__13Derives_2(arg1.dereference(), arg2.dereference(), cont));
 		}
 
 

@@ -65,7 +65,7 @@ namespace TALNEDEX.Psharp.Predicates
 		public override Predicate exec(Prolog engine)
 		{
 			engine.setB0();
-			return (new Dbtree__2__7Structmember_5((Term)arg1.dereference(), (Term)arg2.dereference(), (Term)arg3.dereference(), (Term)arg4.dereference(), (Term)arg5.dereference(), cont));
+			return (new Dbtree__2__7Structmember_5(arg1.dereference(), arg2.dereference(), arg3.dereference(), arg4.dereference(), arg5.dereference(), cont));
 		}
 
 

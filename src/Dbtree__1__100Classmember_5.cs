@@ -56,9 +56,9 @@ namespace TALNEDEX.Psharp.Predicates
   // Each argument is dereferenced so that bound variables are seen through to their values before
   // the goal term is built. Unbound variables stay variables and may be bound by the unify that
   // follows.
-  Term t0 = arg1.dereference(), t1 = arg2.dereference(), t2 = arg3.dereference(), t3 = arg4.dereference(), t4 = arg5.dereference(); Term t5; Term[] t6;
+  Term t0 = arg1.dereference(), t1 = arg2.dereference(), t2 = arg3.dereference(), t3 = arg4.dereference(), t4 = arg5.dereference(); Term t5;
   Term[] t = {t0,t1,t2,t3,t4};
-  t6 = t; t5 = new StructureTerm(f1,t6);
+  t5 = new StructureTerm(f1,t);
   // The fact term is shared and static, so unification must bind only the caller's variables
   // and never change s12 itself.
   return new dollar_unify_2(t5, s12, cont);

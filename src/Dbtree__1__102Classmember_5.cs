@@ -36,9 +36,9 @@ namespace TALNEDEX.Psharp.Predicates
  { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
  public override Predicate exec(Prolog engine)
  { engine.setB0();
-  Term t14 = arg1.dereference(), t15 = arg2.dereference(), t16 = arg3.dereference(), t17 = arg4.dereference(), t18 = arg5.dereference(); Term t19; Term[] t20;
+  Term t14 = arg1.dereference(), t15 = arg2.dereference(), t16 = arg3.dereference(), t17 = arg4.dereference(), t18 = arg5.dereference(); Term t19;
   Term[] t21 = {t14,t15,t16,t17,t18};
-  t20 = t21; t19 = new StructureTerm(f1,t20);
+  t19 = new StructureTerm(f1,t21);
   // Same single-fact match as the CopyTo class.
   return new dollar_unify_2(t19, s11, cont);
  }

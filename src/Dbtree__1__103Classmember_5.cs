@@ -36,9 +36,9 @@ namespace TALNEDEX.Psharp.Predicates
  { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
  public override Predicate exec(Prolog engine)
  { engine.setB0();
-  Term t21 = arg1.dereference(), t22 = arg2.dereference(), t23 = arg3.dereference(), t24 = arg4.dereference(), t25 = arg5.dereference(); Term t26; Term[] t27;
+  Term t21 = arg1.dereference(), t22 = arg2.dereference(), t23 = arg3.dereference(), t24 = arg4.dereference(), t25 = arg5.dereference(); Term t26;
   Term[] t28 = {t21,t22,t23,t24,t25};
-  t27 = t28; t26 = new StructureTerm(f1,t27);
+  t26 = new StructureTerm(f1,t28);
   // Same single-fact match as the CopyTo class.
   return new dollar_unify_2(t26, s11, cont);
  }

@@ -68,10 +68,8 @@ namespace TALNEDEX.Psharp.Predicates
             Term t4 = arg4.dereference();
             Term t5 = arg5.dereference();
             Term t7;
-            Term[] t8;
             Term[] t9 = new Term[]{t1, t2, t3, t4, t5};
-            t8 = t9;
-            t7 = new StructureTerm(f1, t8);
+            t7 = new StructureTerm(f1, t9);
             return new dollar_unify_2(t7, s14, cont);
         }
         
@@ -104,37 +102,21 @@ namespace TALNEDEX.Psharp.Predicates
             s10 = SymbolTerm.makeSymbol("System.Single");
             s11 = SymbolTerm.makeSymbol("System.Collections.IHashCodeProvider");
             s12 = SymbolTerm.makeSymbol("System.Collections.IComparer");
-            {
-                Term[] t17 = new Term[5];
-                Term tmp = s8;
-                t17[0] = tmp;
-                Term tmp2 = s9;
-                t17[1] = tmp2;
-                Term tmp3 = s10;
-                t17[2] = tmp3;
-                Term tmp4 = s11;
-                t17[3] = tmp4;
-                Term tmp5 = s12;
-                t17[4] = tmp5;
-                h15 = t17;
-            }
+            h15 = new Term[5];
+            h15[0] = s8;
+            h15[1] = s9;
+            h15[2] = s10;
+            h15[3] = s11;
+            h15[4] = s12;
             // s13 must be built before h16 stores it. Static readonly fields are assigned in this
             // order within the static constructor.
             s13 = new StructureTerm(f7, h15);
-            {
-                Term[] t18 = new Term[5];
-                Term tmp6 = s3;
-                t18[0] = tmp6;
-                Term tmp7 = s4;
-                t18[1] = tmp7;
-                Term tmp8 = s5;
-                t18[2] = tmp8;
-                Term tmp9 = s6;
-                t18[3] = tmp9;
-                Term tmp10 = s13;
-                t18[4] = tmp10;
-                h16 = t18;
-            }
+            h16 = new Term[5];
+            h16[0] = s3;
+            h16[1] = s4;
+            h16[2] = s5;
+            h16[3] = s6;
+            h16[4] = s13;
             s14 = new StructureTerm(f1, h16);
         }
     }

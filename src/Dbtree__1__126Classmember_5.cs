@@ -132,19 +132,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Dbtree__1__126Classmember_5.f7 = SymbolTerm.makeSymbol("constructor", 2);
 			Dbtree__1__126Classmember_5.s8 = SymbolTerm.makeSymbol("void");
 			Dbtree__1__126Classmember_5.s9 = SymbolTerm.makeSymbol("System.Collections.IDictionary");
-			Term[] array = new Term[2];
-			array[0] = Dbtree__1__126Classmember_5.s8;
-			array[1] = Dbtree__1__126Classmember_5.s9;
-			Dbtree__1__126Classmember_5.h12 = array;
+			Dbtree__1__126Classmember_5.h12 = new Term[2];
+			Dbtree__1__126Classmember_5.h12[0] = Dbtree__1__126Classmember_5.s8;
+			Dbtree__1__126Classmember_5.h12[1] = Dbtree__1__126Classmember_5.s9;
 			// The nested term's functor arity must equal its argument count, here 2.
 			Dbtree__1__126Classmember_5.s10 = new StructureTerm(Dbtree__1__126Classmember_5.f7, Dbtree__1__126Classmember_5.h12);
-			array = new Term[5];
-			array[0] = Dbtree__1__126Classmember_5.s3;
-			array[1] = Dbtree__1__126Classmember_5.s4;
-			array[2] = Dbtree__1__126Classmember_5.s5;
-			array[3] = Dbtree__1__126Classmember_5.s6;
-			array[4] = Dbtree__1__126Classmember_5.s10;
-			Dbtree__1__126Classmember_5.h13 = array;
+			Dbtree__1__126Classmember_5.h13 = new Term[5];
+			Dbtree__1__126Classmember_5.h13[0] = Dbtree__1__126Classmember_5.s3;
+			Dbtree__1__126Classmember_5.h13[1] = Dbtree__1__126Classmember_5.s4;
+			Dbtree__1__126Classmember_5.h13[2] = Dbtree__1__126Classmember_5.s5;
+			Dbtree__1__126Classmember_5.h13[3] = Dbtree__1__126Classmember_5.s6;
+			Dbtree__1__126Classmember_5.h13[4] = Dbtree__1__126Classmember_5.s10;
 			Dbtree__1__126Classmember_5.s11 = new StructureTerm(Dbtree__1__126Classmember_5.f1, Dbtree__1__126Classmember_5.h13);
 		}
 	}

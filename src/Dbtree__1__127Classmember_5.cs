@@ -129,17 +129,15 @@ namespace TALNEDEX.Psharp.Predicates
 			// Arity 1 must match h11, which holds only the single return-type symbol.
 			Dbtree__1__127Classmember_5.f7 = SymbolTerm.makeSymbol("constructor", 1);
 			Dbtree__1__127Classmember_5.s8 = SymbolTerm.makeSymbol("void");
-			Term[] array = new Term[1];
-			array[0] = Dbtree__1__127Classmember_5.s8;
-			Dbtree__1__127Classmember_5.h11 = array;
+			Dbtree__1__127Classmember_5.h11 = new Term[1];
+			Dbtree__1__127Classmember_5.h11[0] = Dbtree__1__127Classmember_5.s8;
 			Dbtree__1__127Classmember_5.s9 = new StructureTerm(Dbtree__1__127Classmember_5.f7, Dbtree__1__127Classmember_5.h11);
-			array = new Term[5];
-			array[0] = Dbtree__1__127Classmember_5.s3;
-			array[1] = Dbtree__1__127Classmember_5.s4;
-			array[2] = Dbtree__1__127Classmember_5.s5;
-			array[3] = Dbtree__1__127Classmember_5.s6;
-			array[4] = Dbtree__1__127Classmember_5.s9;
-			Dbtree__1__127Classmember_5.h12 = array;
+			Dbtree__1__127Classmember_5.h12 = new Term[5];
+			Dbtree__1__127Classmember_5.h12[0] = Dbtree__1__127Classmember_5.s3;
+			Dbtree__1__127Classmember_5.h12[1] = Dbtree__1__127Classmember_5.s4;
+			Dbtree__1__127Classmember_5.h12[2] = Dbtree__1__127Classmember_5.s5;
+			Dbtree__1__127Classmember_5.h12[3] = Dbtree__1__127Classmember_5.s6;
+			Dbtree__1__127Classmember_5.h12[4] = Dbtree__1__127Classmember_5.s9;
 			Dbtree__1__127Classmember_5.s10 = new StructureTerm(Dbtree__1__127Classmember_5.f1, Dbtree__1__127Classmember_5.h12);
 		}
 	}

@@ -136,19 +136,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Dbtree__1__129Classmember_5.s9 = SymbolTerm.makeSymbol("System.Array");
 			Dbtree__1__129Classmember_5.s10 = SymbolTerm.makeSymbol("System.Int32");
 			// Example of the nested term: CopyTo(System.Void, System.Array, System.Int32).
-			Term[] array = new Term[3];
-			array[0] = Dbtree__1__129Classmember_5.s8;
-			array[1] = Dbtree__1__129Classmember_5.s9;
-			array[2] = Dbtree__1__129Classmember_5.s10;
-			Dbtree__1__129Classmember_5.h13 = array;
+			Dbtree__1__129Classmember_5.h13 = new Term[3];
+			Dbtree__1__129Classmember_5.h13[0] = Dbtree__1__129Classmember_5.s8;
+			Dbtree__1__129Classmember_5.h13[1] = Dbtree__1__129Classmember_5.s9;
+			Dbtree__1__129Classmember_5.h13[2] = Dbtree__1__129Classmember_5.s10;
 			Dbtree__1__129Classmember_5.s11 = new StructureTerm(Dbtree__1__129Classmember_5.f7, Dbtree__1__129Classmember_5.h13);
-			array = new Term[5];
-			array[0] = Dbtree__1__129Classmember_5.s3;
-			array[1] = Dbtree__1__129Classmember_5.s4;
-			array[2] = Dbtree__1__129Classmember_5.s5;
-			array[3] = Dbtree__1__129Classmember_5.s6;
-			array[4] = Dbtree__1__129Classmember_5.s11;
-			Dbtree__1__129Classmember_5.h14 = array;
+			Dbtree__1__129Classmember_5.h14 = new Term[5];
+			Dbtree__1__129Classmember_5.h14[0] = Dbtree__1__129Classmember_5.s3;
+			Dbtree__1__129Classmember_5.h14[1] = Dbtree__1__129Classmember_5.s4;
+			Dbtree__1__129Classmember_5.h14[2] = Dbtree__1__129Classmember_5.s5;
+			Dbtree__1__129Classmember_5.h14[3] = Dbtree__1__129Classmember_5.s6;
+			Dbtree__1__129Classmember_5.h14[4] = Dbtree__1__129Classmember_5.s11;
 			Dbtree__1__129Classmember_5.s12 = new StructureTerm(Dbtree__1__129Classmember_5.f1, Dbtree__1__129Classmember_5.h14);
 		}
 	}

@@ -46,10 +46,8 @@ namespace TALNEDEX.Psharp.Predicates
             Term t1 = arg1.dereference();
             Term t2 = arg2.dereference();
             Term t4;
-            Term[] t5;
             Term[] t6 = new Term[]{t1, t2};
-            t5 = t6;
-            t4 = new StructureTerm(f1, t5);
+            t4 = new StructureTerm(f1, t6);
             return new dollar_unify_2(t4, s5, cont);
         }
         
@@ -71,14 +69,9 @@ namespace TALNEDEX.Psharp.Predicates
             f1 = SymbolTerm.makeSymbol("derives", 2);
             s3 = SymbolTerm.makeSymbol("System.Object");
             s4 = SymbolTerm.makeSymbol("System.Collections.BitArray");
-            {
-                Term[] t7 = new Term[2];
-                Term tmp = s3;
-                t7[0] = tmp;
-                Term tmp2 = s4;
-                t7[1] = tmp2;
-                h6 = t7;
-            }
+            h6 = new Term[2];
+            h6[0] = s3;
+            h6[1] = s4;
             s5 = new StructureTerm(f1, h6);
         }
     }

@@ -64,10 +64,8 @@ namespace TALNEDEX.Psharp.Predicates
             Term t4 = arg4.dereference();
             Term t5 = arg5.dereference();
             Term t7;
-            Term[] t8;
             Term[] t9 = new Term[]{t1, t2, t3, t4, t5};
-            t8 = t9;
-            t7 = new StructureTerm(f1, t8);
+            t7 = new StructureTerm(f1, t9);
             return new dollar_unify_2(t7, s10, cont);
         }
         
@@ -95,27 +93,15 @@ namespace TALNEDEX.Psharp.Predicates
             // type.
             f7 = SymbolTerm.makeSymbol("get_IsReadOnly", 1);
             s8 = SymbolTerm.makeSymbol("System.Boolean");
-            {
-                Term[] t10 = new Term[1];
-                Term tmp = s8;
-                t10[0] = tmp;
-                h11 = t10;
-            }
+            h11 = new Term[1];
+            h11[0] = s8;
             s9 = new StructureTerm(f7, h11);
-            {
-                Term[] t11 = new Term[5];
-                Term tmp2 = s3;
-                t11[0] = tmp2;
-                Term tmp3 = s4;
-                t11[1] = tmp3;
-                Term tmp4 = s5;
-                t11[2] = tmp4;
-                Term tmp5 = s6;
-                t11[3] = tmp5;
-                Term tmp6 = s9;
-                t11[4] = tmp6;
-                h12 = t11;
-            }
+            h12 = new Term[5];
+            h12[0] = s3;
+            h12[1] = s4;
+            h12[2] = s5;
+            h12[3] = s6;
+            h12[4] = s9;
             s10 = new StructureTerm(f1, h12);
         }
     }

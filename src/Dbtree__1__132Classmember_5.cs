@@ -78,10 +78,8 @@ namespace TALNEDEX.Psharp.Predicates
 			Term t4 = this.arg4.dereference();
 			Term t5 = this.arg5.dereference();
 			Term t6;
-			Term[] h;
 			Term[] h13 = new Term[]{ t1, t2, t3, t4, t5 };
-			h = h13;
-			t6 = new StructureTerm(f1, h);
+			t6 = new StructureTerm(f1, h13);
 			return new dollar_unify_2(t6, s10, cont);
 		}
 		public override int arity() { return 5; }

@@ -76,10 +76,8 @@ namespace TALNEDEX.Psharp.Predicates
 			Term t4 = this.arg4.dereference();
 			Term t5 = this.arg5.dereference();
 			Term t6;
-			Term[] h;
 			Term[] h12 = new Term[]{ t1, t2, t3, t4, t5 };
-			h = h12;
-			t6 = new StructureTerm(f1, h);
+			t6 = new StructureTerm(f1, h12);
 			return new dollar_unify_2(t6, s9, cont);
 		}
 		public override int arity() { return 5; }

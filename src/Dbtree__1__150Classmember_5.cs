@@ -57,7 +57,6 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a4 = arg4.dereference();
 			Term a5 = arg5.dereference();
 			Term h;
-			Term[] s;
 			Term[] a = {a1, a2, a3, a4, a5};
 			h = new StructureTerm(f1, a);
 			// Succeeds only if all five query arguments unify with s10, and then passes control to

@@ -56,7 +56,6 @@ namespace TALNEDEX.Psharp.Predicates
 			Term a4 = arg4.dereference();
 			Term a5 = arg5.dereference();
 			Term h;
-			Term[] s;
 			Term[] a = {a1, a2, a3, a4, a5};
 			h = new StructureTerm(f1, a);
 			// On a successful unify, cont runs with the caller's variables bound to this fact's

@@ -105,12 +105,12 @@ f7 = SymbolTerm.makeSymbol("Synchronized", 2);
 s8 = SymbolTerm.makeSymbol("System.Collections.IList");
 // Both slots of Synchronized/2 are IList, which records the overload that takes and returns an
 // IList.
-Term[] t511014 = {s8, s8};h11 = t511014;
+h11 = new Term[] {s8, s8};
 
 // s9 must be built before h12, because h12 holds s9 as its fifth element; reversing the order
 // would put a null in the fact.
 s9 = new StructureTerm(f7, h11);
-Term[] t51015 = {s3, s4, s5, s6, s9};h12 = t51015;
+h12 = new Term[] {s3, s4, s5, s6, s9};
 
 // The finished fact is classmember(System.Collections, System.Collections.ArrayList, static,
 // method, Synchronized(IList, IList)). It is built once and shared by every call, so it must not

@@ -83,11 +83,11 @@ s6 = SymbolTerm.makeSymbol("method");
 f7 = SymbolTerm.makeSymbol("Synchronized", 2);
 // Both slots are ArrayList, which records the Synchronized overload that takes and returns an
 // ArrayList. Only this pair tells it apart from the IList overload in the preceding class.
-Term[] t108912 = {s4, s4};h10 = t108912;
+h10 = new Term[] {s4, s4};
 
 // s8 is built before h11 so that h11 does not hold a null.
 s8 = new StructureTerm(f7, h10);
-Term[] t108913 = {s3, s4, s5, s6, s8};h11 = t108913;
+h11 = new Term[] {s3, s4, s5, s6, s8};
 
 s9 = new StructureTerm(f1, h11);
 }}

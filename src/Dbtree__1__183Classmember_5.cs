@@ -85,11 +85,11 @@ s6 = SymbolTerm.makeSymbol("method");
 f7 = SymbolTerm.makeSymbol("ReadOnly", 2);
 s8 = SymbolTerm.makeSymbol("System.Collections.IList");
 // ReadOnly/2 with IList in both slots: the overload that takes and returns an IList.
-Term[] t68911 = {s8, s8};h11 = t68911;
+h11 = new Term[] {s8, s8};
 
 // s9 must exist before h12 is filled.
 s9 = new StructureTerm(f7, h11);
-Term[] t68912 = {s3, s4, s5, s6, s9};h12 = t68912;
+h12 = new Term[] {s3, s4, s5, s6, s9};
 
 s10 = new StructureTerm(f1, h12);
 }}

@@ -82,11 +82,11 @@ s6 = SymbolTerm.makeSymbol("method");
 f7 = SymbolTerm.makeSymbol("ReadOnly", 2);
 // ReadOnly/2 with ArrayList in both slots: the overload that takes and returns an ArrayList,
 // separate from the IList fact.
-Term[] t77710 = {s4, s4};h10 = t77710;
+h10 = new Term[] {s4, s4};
 
 // s8 is built before h11 so that h11 does not hold a null.
 s8 = new StructureTerm(f7, h10);
-Term[] t77711 = {s3, s4, s5, s6, s8};h11 = t77711;
+h11 = new Term[] {s3, s4, s5, s6, s8};
 
 s9 = new StructureTerm(f1, h11);
 }}

@@ -83,11 +83,11 @@ s6 = SymbolTerm.makeSymbol("method");
 f7 = SymbolTerm.makeSymbol("FixedSize", 2);
 s8 = SymbolTerm.makeSymbol("System.Collections.IList");
 // FixedSize/2 with IList in both slots: the overload that takes and returns an IList.
-Term[] t86211 = {s8, s8};h11 = t86211;
+h11 = new Term[] {s8, s8};
 
 // s9 must exist before h12 is filled.
 s9 = new StructureTerm(f7, h11);
-Term[] t86212 = {s3, s4, s5, s6, s9};h12 = t86212;
+h12 = new Term[] {s3, s4, s5, s6, s9};
 
 s10 = new StructureTerm(f1, h12);
 }}

@@ -81,11 +81,11 @@ s5 = SymbolTerm.makeSymbol("static");
 s6 = SymbolTerm.makeSymbol("method");
 f7 = SymbolTerm.makeSymbol("FixedSize", 2);
 // FixedSize/2 with ArrayList in both slots: the overload that takes and returns an ArrayList.
-Term[] t95110 = {s4, s4};h10 = t95110;
+h10 = new Term[] {s4, s4};
 
 // s8 is built before h11 so that h11 does not hold a null.
 s8 = new StructureTerm(f7, h10);
-Term[] t95111 = {s3, s4, s5, s6, s8};h11 = t95111;
+h11 = new Term[] {s3, s4, s5, s6, s8};
 
 s9 = new StructureTerm(f1, h11);
 }}

@@ -85,11 +85,11 @@ s8 = SymbolTerm.makeSymbol("System.Collections.IList");
 // Unlike the other wrappers, the two slots differ. Adapter takes an IList and returns an
 // ArrayList, so the first slot holds the return type and the second the parameter type. Swapping
 // them would stop queries that match on the return type from finding this member.
-Term[] t104211 = {s4, s8};h11 = t104211;
+h11 = new Term[] {s4, s8};
 
 // s9 must exist before h12 is filled.
 s9 = new StructureTerm(f7, h11);
-Term[] t104212 = {s3, s4, s5, s6, s9};h12 = t104212;
+h12 = new Term[] {s3, s4, s5, s6, s9};
 
 // The fact is classmember(System.Collections, System.Collections.ArrayList, static, method,
 // Adapter(ArrayList, IList)).

@@ -95,9 +95,8 @@ internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("interfacemember"
  		 Term t5=this.arg5.dereference();
  		 
  		Term head;
- 		Term[] List,h1={t1,t2,t3,t4,t5};
- 		List=h1;
- 		head=new StructureTerm(f1,List);
+ 		Term[] h1={t1,t2,t3,t4,t5};
+ 		head=new StructureTerm(f1,h1);
  		
  		
 		return new dollar_unify_2(head,s10,cont);

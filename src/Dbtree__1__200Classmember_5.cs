@@ -57,17 +57,13 @@ namespace TALNEDEX.Psharp.Predicates {
             Term v003=this.arg4.dereference();
             Term v004=this.arg5.dereference();
             Term v010;
-            Term[] v011;
-            {
-                Term[] a0=new Term[5];
-                a0[0]=v000;
-                a0[1]=v001;
-                a0[2]=v002;
-                a0[3]=v003;
-                a0[4]=v004;
-                v011=a0;
-            }
-            v010=new StructureTerm(f1,v011);
+            Term[] a0=new Term[5];
+            a0[0]=v000;
+            a0[1]=v001;
+            a0[2]=v002;
+            a0[3]=v003;
+            a0[4]=v004;
+            v010=new StructureTerm(f1,a0);
             return new dollar_unify_2(v010,s12,this.cont);
         }
 
@@ -91,23 +87,17 @@ namespace TALNEDEX.Psharp.Predicates {
             Dbtree__1__200Classmember_5.s8=SymbolTerm.makeSymbol("System.Void");
             Dbtree__1__200Classmember_5.s9=SymbolTerm.makeSymbol("System.Int32");
             Dbtree__1__200Classmember_5.s10=SymbolTerm.makeSymbol("System.Collections.ICollection");
-            {
-                Term[] a=new Term[3];
-                a[0]=s8;
-                a[1]=s9;
-                a[2]=s10;
-                h13=a;
-            }
+            h13=new Term[3];
+            h13[0]=s8;
+            h13[1]=s9;
+            h13[2]=s10;
             s11=new StructureTerm(f7,h13);
-            {
-                Term[] a=new Term[5];
-                a[0]=s3;
-                a[1]=s4;
-                a[2]=s5;
-                a[3]=s6;
-                a[4]=s11;
-                h14=a;
-            }
+            h14=new Term[5];
+            h14[0]=s3;
+            h14[1]=s4;
+            h14[2]=s5;
+            h14[3]=s6;
+            h14[4]=s11;
             s12=new StructureTerm(f1,h14);
         }
     }

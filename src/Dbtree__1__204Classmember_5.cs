@@ -51,17 +51,13 @@ namespace TALNEDEX.Psharp.Predicates {
             Term v003=this.arg4.dereference();
             Term v004=this.arg5.dereference();
             Term v010;
-            Term[] v011;
-            {
-                Term[] a0=new Term[5];
-                a0[0]=v000;
-                a0[1]=v001;
-                a0[2]=v002;
-                a0[3]=v003;
-                a0[4]=v004;
-                v011=a0;
-            }
-            v010=new StructureTerm(f1,v011);
+            Term[] a0=new Term[5];
+            a0[0]=v000;
+            a0[1]=v001;
+            a0[2]=v002;
+            a0[3]=v003;
+            a0[4]=v004;
+            v010=new StructureTerm(f1,a0);
             return new dollar_unify_2(v010,s11,this.cont);
         }
 
@@ -84,26 +80,20 @@ namespace TALNEDEX.Psharp.Predicates {
             Dbtree__1__204Classmember_5.f7=SymbolTerm.makeSymbol("LastIndexOf",3);
             Dbtree__1__204Classmember_5.s8=SymbolTerm.makeSymbol("System.Int32");
             Dbtree__1__204Classmember_5.s9=SymbolTerm.makeSymbol("System.Object");
-            {
-                Term[] a=new Term[3];
-                a[0]=s8;
-                a[1]=s9;
-                // The s8 symbol is used for both the return type and the last parameter, and s9
-                // sits between them. Swapping the two would record an Object return in place of an
-                // Int32 return.
-                a[2]=s8;
-                h12=a;
-            }
+            h12=new Term[3];
+            h12[0]=s8;
+            h12[1]=s9;
+            // The s8 symbol is used for both the return type and the last parameter, and s9
+            // sits between them. Swapping the two would record an Object return in place of an
+            // Int32 return.
+            h12[2]=s8;
             s10=new StructureTerm(f7,h12);
-            {
-                Term[] a=new Term[5];
-                a[0]=s3;
-                a[1]=s4;
-                a[2]=s5;
-                a[3]=s6;
-                a[4]=s10;
-                h13=a;
-            }
+            h13=new Term[5];
+            h13[0]=s3;
+            h13[1]=s4;
+            h13[2]=s5;
+            h13[3]=s6;
+            h13[4]=s10;
             s11=new StructureTerm(f1,h13);
         }
     }

@@ -60,20 +60,16 @@ namespace TALNEDEX.Psharp.Predicates {
             Term v003=this.arg4.dereference();
             Term v004=this.arg5.dereference();
             Term v010;
-            Term[] v011;
-            {
-                Term[] a0=new Term[5];
-                a0[0]=v000;
-                a0[1]=v001;
-                a0[2]=v002;
-                a0[3]=v003;
-                a0[4]=v004;
-                v011=a0;
-            }
+            Term[] a0=new Term[5];
+            a0[0]=v000;
+            a0[1]=v001;
+            a0[2]=v002;
+            a0[3]=v003;
+            a0[4]=v004;
             // The caller's arguments are packed under the same interfacemember/5 functor as the
             // stored fact. This is needed because unification compares both the functor and the
             // arity before it looks at the arguments.
-            v010=new StructureTerm(f1,v011);
+            v010=new StructureTerm(f1,a0);
             // Unification and the continuation are handed off as the next step instead of running
             // here. The fact has a single clause, so failure leaves no alternative in this
             // predicate, and success goes on to cont.
@@ -107,23 +103,17 @@ namespace TALNEDEX.Psharp.Predicates {
             // With no parameters, that one slot is the return type.
             Dbtree__1__20Interfacemember_5.f7=SymbolTerm.makeSymbol("GetEnumerator",1);
             Dbtree__1__20Interfacemember_5.s8=SymbolTerm.makeSymbol("System.Collections.IEnumerator");
-            {
-                Term[] a=new Term[1];
-                a[0]=s8;
-                h11=a;
-            }
+            h11=new Term[1];
+            h11[0]=s8;
             // The inner structure must be built before the five-element array that holds it.
             // Moving this line below that array would put a null in slot 4.
             s9=new StructureTerm(f7,h11);
-            {
-                Term[] a=new Term[5];
-                a[0]=s3;
-                a[1]=s4;
-                a[2]=s5;
-                a[3]=s6;
-                a[4]=s9;
-                h12=a;
-            }
+            h12=new Term[5];
+            h12[0]=s3;
+            h12[1]=s4;
+            h12[2]=s5;
+            h12[3]=s6;
+            h12[4]=s9;
             // This ground term is the whole fact. exec unifies the caller's arguments against it
             // and never copies or changes it.
             s10=new StructureTerm(f1,h12);

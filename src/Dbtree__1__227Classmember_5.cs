@@ -131,17 +131,15 @@ namespace TALNEDEX.Psharp.Predicates
             Dbtree__1__227Classmember_5.s6 = SymbolTerm.makeSymbol("method");
             Dbtree__1__227Classmember_5.f7 = SymbolTerm.makeSymbol("Sort", 1);
             Dbtree__1__227Classmember_5.s8 = SymbolTerm.makeSymbol("System.Void");
-            Term[] tmp10_ = new Term[1] {Dbtree__1__227Classmember_5.s8};
-            Dbtree__1__227Classmember_5.h11 = tmp10_;
+            Dbtree__1__227Classmember_5.h11 = new Term[1] {Dbtree__1__227Classmember_5.s8};
             // Sort/1 wraps the return type System.Void. A query asking for a different return type
             // fails at this argument.
             Dbtree__1__227Classmember_5.s9 = new StructureTerm(Dbtree__1__227Classmember_5.f7, Dbtree__1__227Classmember_5.h11);
-            Term[] tmp12_ = new Term[5]
+            Dbtree__1__227Classmember_5.h12 = new Term[5]
             {
                 Dbtree__1__227Classmember_5.s3, Dbtree__1__227Classmember_5.s4, Dbtree__1__227Classmember_5.s5, Dbtree__1__227Classmember_5.s6,
                 Dbtree__1__227Classmember_5.s9
             };
-            Dbtree__1__227Classmember_5.h12 = tmp12_;
             Dbtree__1__227Classmember_5.s10 = new StructureTerm(Dbtree__1__227Classmember_5.f1, Dbtree__1__227Classmember_5.h12);
         }
 

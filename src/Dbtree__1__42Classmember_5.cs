@@ -82,15 +82,13 @@ namespace TALNEDEX.Psharp.Predicates
 			Term d = arg4.dereference();
 			Term e = arg5.dereference();
 			Term f;
-			Term[] g;
 			Term[] h = new Term[5];
 			h[0] = a;
 			h[1] = b;
 			h[2] = c;
 			h[3] = d;
 			h[4] = e;
-			g = h;
-			f = new StructureTerm(f1, g);
+			f = new StructureTerm(f1, h);
 			// Success or failure is left to dollar_unify_2; on success control passes to cont, so
 			// this predicate yields at most one answer.
 			return new dollar_unify_2(f, s11, cont);

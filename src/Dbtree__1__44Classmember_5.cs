@@ -61,15 +61,13 @@ namespace TALNEDEX.Psharp.Predicates
 			Term d = arg4.dereference();
 			Term e = arg5.dereference();
 			Term f;
-			Term[] g;
 			Term[] h = new Term[5];
 			h[0] = a;
 			h[1] = b;
 			h[2] = c;
 			h[3] = d;
 			h[4] = e;
-			g = h;
-			f = new StructureTerm(f1, g);
+			f = new StructureTerm(f1, h);
 			return new dollar_unify_2(f, s11, cont);
 		}
 		public override int arity() => 5;

@@ -90,15 +90,13 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a5 = this.arg5.dereference();
 
       Term goal;
-        Term[] tempArray1;
         Term[] tempArray2 = new Term[]{
         a1, a2, a3, a4, a5}
         ;
-        tempArray1 = tempArray2;
         // The goal uses the same functor f1 as the stored fact, so only the five arguments decide
         // the match.
         goal = new StructureTerm(Dbtree__1__54Classmember_5.f1,
-      tempArray1);
+      tempArray2);
 
       // Unification is left to dollar_unify_2, which proceeds to cont on success; this method
       // never fails by itself.
@@ -142,9 +140,8 @@ namespace TALNEDEX.Psharp.Predicates {
       Dbtree__1__54Classmember_5.s8 =
         SymbolTerm.makeSymbol("System.Boolean");
 
-      Term[] tempArray4 = new Term[1] {
+      Dbtree__1__54Classmember_5.h11 = new Term[1] {
         Dbtree__1__54Classmember_5.s8} ;
-      Dbtree__1__54Classmember_5.h11 = tempArray4;
 
       Dbtree__1__54Classmember_5.s9 = new
         StructureTerm(Dbtree__1__54Classmember_5.f7,
@@ -153,12 +150,11 @@ namespace TALNEDEX.Psharp.Predicates {
 
         // Argument order is namespace, class, member kind, member category, member term; queries
         // rely on these positions.
-        Term[] tempArray5 = new Term[5] {
+        Dbtree__1__54Classmember_5.h12 = new Term[5] {
           Dbtree__1__54Classmember_5.s3, Dbtree__1__54Classmember_5.s4,
           Dbtree__1__54Classmember_5.s5, Dbtree__1__54Classmember_5.s6,
           Dbtree__1__54Classmember_5.s9}
           ;
-          Dbtree__1__54Classmember_5.h12 = tempArray5;
       Dbtree__1__54Classmember_5.s10 = new
         StructureTerm(Dbtree__1__54Classmember_5.f1,
         Dbtree__1__54Classmember_5.h12);

@@ -85,13 +85,11 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a5 = this.arg5.dereference();
 
       Term goal;
-        Term[] tempArray1;
         Term[] tempArray2 = new Term[]{
         a1, a2, a3, a4, a5}
         ;
-        tempArray1 = tempArray2;
         goal = new StructureTerm(Dbtree__1__56Classmember_5.f1,
-      tempArray1);
+      tempArray2);
 
       // dollar_unify_2 tries the unification and moves on to cont only when it succeeds.
       return new dollar_unify_2(goal, Dbtree__1__56Classmember_5.s10,
@@ -133,9 +131,8 @@ namespace TALNEDEX.Psharp.Predicates {
       Dbtree__1__56Classmember_5.s8 =
         SymbolTerm.makeSymbol("System.Int32");
 
-      Term[] tempArray4 = new Term[1] {
+      Dbtree__1__56Classmember_5.h11 = new Term[1] {
         Dbtree__1__56Classmember_5.s8} ;
-      Dbtree__1__56Classmember_5.h11 = tempArray4;
 
       Dbtree__1__56Classmember_5.s9 = new
         StructureTerm(Dbtree__1__56Classmember_5.f7,
@@ -144,12 +141,11 @@ namespace TALNEDEX.Psharp.Predicates {
 
         // Argument order: namespace, class, kind, category, member term; queries bind by these
         // positions.
-        Term[] tempArray5 = new Term[5] {
+        Dbtree__1__56Classmember_5.h12 = new Term[5] {
           Dbtree__1__56Classmember_5.s3, Dbtree__1__56Classmember_5.s4,
           Dbtree__1__56Classmember_5.s5, Dbtree__1__56Classmember_5.s6,
           Dbtree__1__56Classmember_5.s9}
           ;
-          Dbtree__1__56Classmember_5.h12 = tempArray5;
       Dbtree__1__56Classmember_5.s10 = new
         StructureTerm(Dbtree__1__56Classmember_5.f1,
         Dbtree__1__56Classmember_5.h12);

@@ -91,13 +91,11 @@ namespace TALNEDEX.Psharp.Predicates {
       Term a5 = this.arg5.dereference();
 
       Term goal;
-        Term[] tempArray1;
         Term[] tempArray2 = new Term[]{
         a1, a2, a3, a4, a5}
         ;
-        tempArray1 = tempArray2;
         goal = new StructureTerm(Dbtree__1__59Classmember_5.f1,
-      tempArray1);
+      tempArray2);
 
       // Unifies against s12, the full fact in this class; dollar_unify_2 passes to cont only on
       // success.
@@ -149,22 +147,20 @@ namespace TALNEDEX.Psharp.Predicates {
 
       // Slot order is return type, then the IDictionary and IComparer parameter types; a query
       // matches position by position.
-      Term[] tempArray4 = new Term[3] {
+      Dbtree__1__59Classmember_5.h13 = new Term[3] {
         Dbtree__1__59Classmember_5.s8, Dbtree__1__59Classmember_5.s9,
         Dbtree__1__59Classmember_5.s10} ;
-      Dbtree__1__59Classmember_5.h13 = tempArray4;
 
       Dbtree__1__59Classmember_5.s11 = new
         StructureTerm(Dbtree__1__59Classmember_5.f7,
         Dbtree__1__59Classmember_5.h13);
 
 
-        Term[] tempArray5 = new Term[5] {
+        Dbtree__1__59Classmember_5.h14 = new Term[5] {
           Dbtree__1__59Classmember_5.s3, Dbtree__1__59Classmember_5.s4,
           Dbtree__1__59Classmember_5.s5, Dbtree__1__59Classmember_5.s6,
           Dbtree__1__59Classmember_5.s11}
           ;
-          Dbtree__1__59Classmember_5.h14 = tempArray5;
       Dbtree__1__59Classmember_5.s12 = new
         StructureTerm(Dbtree__1__59Classmember_5.f1,
         Dbtree__1__59Classmember_5.h14);

@@ -62,14 +62,13 @@ public class Dbtree__1__63Classmember_5 : Predicate
       Term d = arg4.dereference();
       Term e = arg5.dereference();
       Term term;
-      Term[] array;
-      (array = new Term[5])[0] = a;
+      Term[] array = new Term[5];
+      array[0] = a;
       array[1] = b;
       array[2] = c;
       array[3] = d;
       array[4] = e;
-      Term[] env = array;
-      term = new StructureTerm(f1, env);
+      term = new StructureTerm(f1, array);
       // The arguments are dereferenced and packed into a classmember term, and the whole term is
       // unified with the stored fact; any unbound argument gets bound to the matching part of the
       // fact.
@@ -100,17 +99,16 @@ public class Dbtree__1__63Classmember_5 : Predicate
       f7 = SymbolTerm.makeSymbol("constructor", 2);
       s8 = SymbolTerm.makeSymbol("void");
       s9 = SymbolTerm.makeSymbol("System.Collections.IComparer");
-      Term[] terms;
-      (terms = new Term[2])[0] = s8;
-      terms[1] = s9;
-      h12 = terms;
+      h12 = new Term[2];
+      h12[0] = s8;
+      h12[1] = s9;
       s10 = new StructureTerm(f7, h12);
-      (terms = new Term[5])[0] = s3;
-      terms[1] = s4;
-      terms[2] = s5;
-      terms[3] = s6;
-      terms[4] = s10;
-      h13 = terms;
+      h13 = new Term[5];
+      h13[0] = s3;
+      h13[1] = s4;
+      h13[2] = s5;
+      h13[3] = s6;
+      h13[4] = s10;
       s11 = new StructureTerm(f1, h13);
     }
   }

@@ -60,14 +60,13 @@ public class Dbtree__1__66Classmember_5 : Predicate
       Term d = arg4.dereference();
       Term e = arg5.dereference();
       Term term;
-      Term[] array;
-      (array = new Term[5])[0] = a;
+      Term[] array = new Term[5];
+      array[0] = a;
       array[1] = b;
       array[2] = c;
       array[3] = d;
       array[4] = e;
-      Term[] env = array;
-      term = new StructureTerm(f1, env);
+      term = new StructureTerm(f1, array);
       // Unification succeeds only if every bound argument equals the matching constant here, for
       // example the third argument instance.
       return new dollar_unify_2(term, s10, cont);
@@ -93,16 +92,15 @@ public class Dbtree__1__66Classmember_5 : Predicate
       // Arity 1: the single argument is the return type, with no parameter types recorded.
       f7 = SymbolTerm.makeSymbol("GetEnumerator", 1);
       s8 = SymbolTerm.makeSymbol("System.Collections.IEnumerator");
-      Term[] terms;
-      (terms = new Term[1])[0] = s8;
-      h11 = terms;
+      h11 = new Term[1];
+      h11[0] = s8;
       s9 = new StructureTerm(f7, h11);
-      (terms = new Term[5])[0] = s3;
-      terms[1] = s4;
-      terms[2] = s5;
-      terms[3] = s6;
-      terms[4] = s9;
-      h12 = terms;
+      h12 = new Term[5];
+      h12[0] = s3;
+      h12[1] = s4;
+      h12[2] = s5;
+      h12[3] = s6;
+      h12[4] = s9;
       // Kept as a static so exec allocates only the call term, not the fact.
       s10 = new StructureTerm(f1, h12);
     }

@@ -59,14 +59,13 @@ public class Dbtree__1__68Classmember_5 : Predicate
       Term d = arg4.dereference();
       Term e = arg5.dereference();
       Term term;
-      Term[] array;
-      (array = new Term[5])[0] = a;
+      Term[] array = new Term[5];
+      array[0] = a;
       array[1] = b;
       array[2] = c;
       array[3] = d;
       array[4] = e;
-      Term[] env = array;
-      term = new StructureTerm(f1, env);
+      term = new StructureTerm(f1, array);
       // Unifies the call with s9, the only fact this predicate holds.
       return new dollar_unify_2(term, s9, cont);
     }
@@ -90,17 +89,16 @@ public class Dbtree__1__68Classmember_5 : Predicate
       s6 = SymbolTerm.makeSymbol("method");
       // Synchronized/2 carries two Queue symbols, the first and second both being s4.
       f7 = SymbolTerm.makeSymbol("Synchronized", 2);
-      Term[] terms;
-      (terms = new Term[2])[0] = s4;
-      terms[1] = s4;
-      h10 = terms;
+      h10 = new Term[2];
+      h10[0] = s4;
+      h10[1] = s4;
       s8 = new StructureTerm(f7, h10);
-      (terms = new Term[5])[0] = s3;
-      terms[1] = s4;
-      terms[2] = s5;
-      terms[3] = s6;
-      terms[4] = s8;
-      h11 = terms;
+      h11 = new Term[5];
+      h11[0] = s3;
+      h11[1] = s4;
+      h11[2] = s5;
+      h11[3] = s6;
+      h11[4] = s8;
       s9 = new StructureTerm(f1, h11);
     }
   }

@@ -117,19 +117,17 @@ namespace TALNEDEX.Psharp.Predicates
 			Dbtree__1__69Classmember_5.s8 = SymbolTerm.makeSymbol("System.Object");
 			// Inner terms must be built before the outer record that contains them. Otherwise the
 			// field reads in the record array would see null.
-			Term[] a = new Term[1];
-			a[0] = Dbtree__1__69Classmember_5.s8;
-			Dbtree__1__69Classmember_5.h11 = a;
+			Dbtree__1__69Classmember_5.h11 = new Term[1];
+			Dbtree__1__69Classmember_5.h11[0] = Dbtree__1__69Classmember_5.s8;
 			Dbtree__1__69Classmember_5.s9 = new StructureTerm(Dbtree__1__69Classmember_5.f7, Dbtree__1__69Classmember_5.h11);
 			// The array is reused for the outer record. h11 keeps its own reference to the earlier
 			// one-element array, so replacing the local does not change it.
-			a = new Term[5];
-			a[0] = Dbtree__1__69Classmember_5.s3;
-			a[1] = Dbtree__1__69Classmember_5.s4;
-			a[2] = Dbtree__1__69Classmember_5.s5;
-			a[3] = Dbtree__1__69Classmember_5.s6;
-			a[4] = Dbtree__1__69Classmember_5.s9;
-			Dbtree__1__69Classmember_5.h12 = a;
+			Dbtree__1__69Classmember_5.h12 = new Term[5];
+			Dbtree__1__69Classmember_5.h12[0] = Dbtree__1__69Classmember_5.s3;
+			Dbtree__1__69Classmember_5.h12[1] = Dbtree__1__69Classmember_5.s4;
+			Dbtree__1__69Classmember_5.h12[2] = Dbtree__1__69Classmember_5.s5;
+			Dbtree__1__69Classmember_5.h12[3] = Dbtree__1__69Classmember_5.s6;
+			Dbtree__1__69Classmember_5.h12[4] = Dbtree__1__69Classmember_5.s9;
 			// The record's functor must be the same f1 used in exec. A different name or arity
 			// would make every call fail.
 			Dbtree__1__69Classmember_5.s10 = new StructureTerm(Dbtree__1__69Classmember_5.f1, Dbtree__1__69Classmember_5.h12);

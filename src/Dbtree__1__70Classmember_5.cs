@@ -96,17 +96,15 @@ namespace TALNEDEX.Psharp.Predicates
 			// A property compound always has arity 1 and holds only the property's type.
 			Dbtree__1__70Classmember_5.f7 = SymbolTerm.makeSymbol("IsSynchronized", 1);
 			Dbtree__1__70Classmember_5.s8 = SymbolTerm.makeSymbol("System.Boolean");
-			Term[] a = new Term[1];
-			a[0] = Dbtree__1__70Classmember_5.s8;
-			Dbtree__1__70Classmember_5.h11 = a;
+			Dbtree__1__70Classmember_5.h11 = new Term[1];
+			Dbtree__1__70Classmember_5.h11[0] = Dbtree__1__70Classmember_5.s8;
 			Dbtree__1__70Classmember_5.s9 = new StructureTerm(Dbtree__1__70Classmember_5.f7, Dbtree__1__70Classmember_5.h11);
-			a = new Term[5];
-			a[0] = Dbtree__1__70Classmember_5.s3;
-			a[1] = Dbtree__1__70Classmember_5.s4;
-			a[2] = Dbtree__1__70Classmember_5.s5;
-			a[3] = Dbtree__1__70Classmember_5.s6;
-			a[4] = Dbtree__1__70Classmember_5.s9;
-			Dbtree__1__70Classmember_5.h12 = a;
+			Dbtree__1__70Classmember_5.h12 = new Term[5];
+			Dbtree__1__70Classmember_5.h12[0] = Dbtree__1__70Classmember_5.s3;
+			Dbtree__1__70Classmember_5.h12[1] = Dbtree__1__70Classmember_5.s4;
+			Dbtree__1__70Classmember_5.h12[2] = Dbtree__1__70Classmember_5.s5;
+			Dbtree__1__70Classmember_5.h12[3] = Dbtree__1__70Classmember_5.s6;
+			Dbtree__1__70Classmember_5.h12[4] = Dbtree__1__70Classmember_5.s9;
 			Dbtree__1__70Classmember_5.s10 = new StructureTerm(Dbtree__1__70Classmember_5.f1, Dbtree__1__70Classmember_5.h12);
 		}
 	}

@@ -38,18 +38,16 @@ namespace TALNEDEX.Psharp.Predicates
             s9 = SymbolTerm.makeSymbol("System.Object");
             // Element 0 is the return type and element 1 is the parameter type; swapping them
             // would change the fact.
-            Term[] termArray1 = new Term[2];
-            termArray1[0] = s8;
-            termArray1[1] = s9;
-            h12 = termArray1;
+            h12 = new Term[2];
+            h12[0] = s8;
+            h12[1] = s9;
             s10 = new StructureTerm(f7, h12);
-            termArray1 = new Term[5];
-            termArray1[0] = s3;
-            termArray1[1] = s4;
-            termArray1[2] = s5;
-            termArray1[3] = s6;
-            termArray1[4] = s10;
-            h13 = termArray1;
+            h13 = new Term[5];
+            h13[0] = s3;
+            h13[1] = s4;
+            h13[2] = s5;
+            h13[3] = s6;
+            h13[4] = s10;
             s11 = new StructureTerm(f1, h13);
         }
         public Term arg1;

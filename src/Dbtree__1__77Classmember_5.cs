@@ -36,17 +36,15 @@ namespace TALNEDEX.Psharp.Predicates
             s8 = SymbolTerm.makeSymbol("System.Object");
             // The member term has a single element, so a query for Peek with a parameter type
             // fails on arity.
-            Term[] termArray1 = new Term[1];
-            termArray1[0] = s8;
-            h11 = termArray1;
+            h11 = new Term[1];
+            h11[0] = s8;
             s9 = new StructureTerm(f7, h11);
-            termArray1 = new Term[5];
-            termArray1[0] = s3;
-            termArray1[1] = s4;
-            termArray1[2] = s5;
-            termArray1[3] = s6;
-            termArray1[4] = s9;
-            h12 = termArray1;
+            h12 = new Term[5];
+            h12[0] = s3;
+            h12[1] = s4;
+            h12[2] = s5;
+            h12[3] = s6;
+            h12[4] = s9;
             s10 = new StructureTerm(f1, h12);
         }
         public Term arg1;

@@ -74,8 +74,7 @@ public class Dbtree__1__78Classmember_5 : Predicate
         {
 
             Term[] tmp2 = new Term[] { t1, t2, t3, t4, t5 };
-            Term[] tmp1 = tmp2;
-            t6 = new StructureTerm(f1, tmp1);
+            t6 = new StructureTerm(f1, tmp2);
 
         }
 

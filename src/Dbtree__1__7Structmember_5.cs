@@ -101,21 +101,19 @@ namespace TALNEDEX.Psharp.Predicates
 			// query that binds the return type will match only the exact spelling used here.
 			Dbtree__1__7Structmember_5.s8 = SymbolTerm.makeSymbol("void");
 			Dbtree__1__7Structmember_5.s9 = SymbolTerm.makeSymbol("System.Object");
-			Term[] a = new Term[3];
-			a[0] = Dbtree__1__7Structmember_5.s8;
-			a[1] = Dbtree__1__7Structmember_5.s9;
+			Dbtree__1__7Structmember_5.h12 = new Term[3];
+			Dbtree__1__7Structmember_5.h12[0] = Dbtree__1__7Structmember_5.s8;
+			Dbtree__1__7Structmember_5.h12[1] = Dbtree__1__7Structmember_5.s9;
 			// The same System.Object symbol fills both parameter positions because the two
 			// parameters share that type.
-			a[2] = Dbtree__1__7Structmember_5.s9;
-			Dbtree__1__7Structmember_5.h12 = a;
+			Dbtree__1__7Structmember_5.h12[2] = Dbtree__1__7Structmember_5.s9;
 			Dbtree__1__7Structmember_5.s10 = new StructureTerm(Dbtree__1__7Structmember_5.f7, Dbtree__1__7Structmember_5.h12);
-			a = new Term[5];
-			a[0] = Dbtree__1__7Structmember_5.s3;
-			a[1] = Dbtree__1__7Structmember_5.s4;
-			a[2] = Dbtree__1__7Structmember_5.s5;
-			a[3] = Dbtree__1__7Structmember_5.s6;
-			a[4] = Dbtree__1__7Structmember_5.s10;
-			Dbtree__1__7Structmember_5.h13 = a;
+			Dbtree__1__7Structmember_5.h13 = new Term[5];
+			Dbtree__1__7Structmember_5.h13[0] = Dbtree__1__7Structmember_5.s3;
+			Dbtree__1__7Structmember_5.h13[1] = Dbtree__1__7Structmember_5.s4;
+			Dbtree__1__7Structmember_5.h13[2] = Dbtree__1__7Structmember_5.s5;
+			Dbtree__1__7Structmember_5.h13[3] = Dbtree__1__7Structmember_5.s6;
+			Dbtree__1__7Structmember_5.h13[4] = Dbtree__1__7Structmember_5.s10;
 			Dbtree__1__7Structmember_5.s11 = new StructureTerm(Dbtree__1__7Structmember_5.f1, Dbtree__1__7Structmember_5.h13);
 		}
 	}

@@ -76,9 +76,8 @@ public class Dbtree__1__8Derives_2 : Predicate
         {
 
             Term[] tmp2 = new Term[] { t1, t2 };
-            Term[] tmp1 = tmp2;
             // Reuses the shared functor f1, so the query term and s5 have the same name and arity.
-            t3 = new StructureTerm(f1, tmp1);
+            t3 = new StructureTerm(f1, tmp2);
 
         }
 

@@ -5,9 +5,7 @@ namespace TALNEDEX.Psharp.Predicates
 	using Term = TALNEDEX.Psharp.Lang.Term;
 	using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
 	using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
-	using Variable = TALNEDEX.Psharp.Lang.Variable;
 	using VariableTerm = TALNEDEX.Psharp.Lang.VariableTerm;
-	using StringTerm = TALNEDEX.Psharp.Lang.StringTerm;
     /// <summary>
     /// Fact class for one catalogue entry. Its exec matches the five query arguments against one
     /// fixed classmember/5 structure. With every argument unbound, the fact is

@@ -5,9 +5,7 @@ namespace TALNEDEX.Psharp.Predicates
 	using Term = TALNEDEX.Psharp.Lang.Term;
 	using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
 	using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
-	using Variable = TALNEDEX.Psharp.Lang.Variable;
 	using VariableTerm = TALNEDEX.Psharp.Lang.VariableTerm;
-	using StringTerm = TALNEDEX.Psharp.Lang.StringTerm;
     /// <summary>
     /// Fact entry for Default on the hash-code provider, recorded as a property in the field
     /// category. Its signature term is

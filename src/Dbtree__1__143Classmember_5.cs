@@ -5,9 +5,7 @@ namespace TALNEDEX.Psharp.Predicates
 	using Term = TALNEDEX.Psharp.Lang.Term;
 	using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
 	using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
-	using Variable = TALNEDEX.Psharp.Lang.Variable;
 	using VariableTerm = TALNEDEX.Psharp.Lang.VariableTerm;
-	using StringTerm = TALNEDEX.Psharp.Lang.StringTerm;
     /// <summary>
     /// Fact entry for a constructor taking a CultureInfo. Its signature term is constructor(void,
     /// 'System.Globalization.CultureInfo').

@@ -5,9 +5,7 @@ namespace TALNEDEX.Psharp.Predicates
 	using Term = TALNEDEX.Psharp.Lang.Term;
 	using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
 	using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
-	using Variable = TALNEDEX.Psharp.Lang.Variable;
 	using VariableTerm = TALNEDEX.Psharp.Lang.VariableTerm;
-	using StringTerm = TALNEDEX.Psharp.Lang.StringTerm;
     /// <summary>
     /// Fact entry for the constructor with a one-element signature, constructor(void). It is told
     /// apart from the entry above only by functor arity, 1 versus 2.

@@ -1,6 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using Integer = TALNEDEX.Psharp.Lang.PSInteger;
 using TALNEDEX.Psharp.Predicates;
 
 namespace TALNEDEX.Psharp.Predicates

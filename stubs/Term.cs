@@ -87,11 +87,4 @@ namespace TALNEDEX.Psharp.Lang
             return value == null ? "_G" + id : value.ToString();
         }
     }
-
-    // Named by using aliases in the database; nothing there builds or reads them.
-    public sealed class Variable : Term { }
-
-    public sealed class StringTerm : Term { }
-
-    public sealed class PSInteger : Term { }
 }

@@ -1,7 +1,7 @@
 using System;
 using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates {
-public partial class Dbtree__1__235Classmember_5 : Predicate {
+public class Dbtree__1__235Classmember_5 : Predicate {
   /// <summary>
   /// Functor classmember/5; it wraps both the query arguments and the stored fact so the two can be
   /// unified as whole terms.

@@ -1,7 +1,7 @@
 using System;
 using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates {
-public partial class Dbtree__1__236Classmember_5 : Predicate {
+public class Dbtree__1__236Classmember_5 : Predicate {
   /// <summary>
   /// Functor classmember/5, shared between the query term and the stored fact so that one
   /// unification compares all five arguments.

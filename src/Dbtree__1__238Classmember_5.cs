@@ -1,7 +1,7 @@
 using System;
 using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates {
-public partial class Dbtree__1__238Classmember_5 : Predicate {
+public class Dbtree__1__238Classmember_5 : Predicate {
   /// <summary>
   /// Functor classmember/5; the query term and the fact term share it, so any change must keep them
   /// consistent.

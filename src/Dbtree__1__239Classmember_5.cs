@@ -1,7 +1,7 @@
 using System;
 using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates {
-public partial class Dbtree__1__239Classmember_5 : Predicate {
+public class Dbtree__1__239Classmember_5 : Predicate {
   /// <summary>
   /// Functor classmember/5, used both for the query and for the stored fact.
   /// </summary>

@@ -68,19 +68,19 @@ namespace TALNEDEX.Psharp.Predicates
         {
             // Saves the backtrack point so a failed unification restores earlier bindings.
             engine.setB0();
-            Term tmp0_ = arg1.dereference();
-            Term tmp1_ = arg2.dereference();
-            Term tmp2_ = arg3.dereference();
-            Term tmp3_ = arg4.dereference();
-            Term tmp4_ = arg5.dereference();
-            Term tmp5_;
+            Term t0 = arg1.dereference();
+            Term t1 = arg2.dereference();
+            Term t2 = arg3.dereference();
+            Term t3 = arg4.dereference();
+            Term t4 = arg5.dereference();
+            Term t5;
             // Dereferencing first means the query term holds current values rather than chains of
             // bound variables.
-            Term[] tmp6_ = new Term[5] {tmp0_, tmp1_, tmp2_, tmp3_, tmp4_};
-            tmp5_ = new StructureTerm(Dbtree__1__226Classmember_5.f1, tmp6_);
+            Term[] t6 = new Term[5] {t0, t1, t2, t3, t4};
+            t5 = new StructureTerm(Dbtree__1__226Classmember_5.f1, t6);
             // Unifies the query with the one stored fact; a partially bound query, for example
             // with only the type given, binds the remaining variables.
-            return new dollar_unify_2(tmp5_, Dbtree__1__226Classmember_5.s10, cont);
+            return new dollar_unify_2(t5, Dbtree__1__226Classmember_5.s10, cont);
         }
         
 

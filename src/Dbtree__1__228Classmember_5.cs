@@ -69,19 +69,19 @@ namespace TALNEDEX.Psharp.Predicates
             // The backtrack point must be set before the unification that follows can bind
             // anything.
             engine.setB0();
-            Term tmp0_ = arg1.dereference();
-            Term tmp1_ = arg2.dereference();
-            Term tmp2_ = arg3.dereference();
-            Term tmp3_ = arg4.dereference();
-            Term tmp4_ = arg5.dereference();
-            Term tmp5_;
+            Term t0 = arg1.dereference();
+            Term t1 = arg2.dereference();
+            Term t2 = arg3.dereference();
+            Term t3 = arg4.dereference();
+            Term t4 = arg5.dereference();
+            Term t5;
             // This array holds exactly five entries, matching the arity of f1 and of s10; a
             // different length would never unify.
-            Term[] tmp6_ = new Term[5] {tmp0_, tmp1_, tmp2_, tmp3_, tmp4_};
-            tmp5_ = new StructureTerm(Dbtree__1__228Classmember_5.f1, tmp6_);
+            Term[] t6 = new Term[5] {t0, t1, t2, t3, t4};
+            t5 = new StructureTerm(Dbtree__1__228Classmember_5.f1, t6);
             // The fact term is built once in the static constructor and shared by every call, so
             // each query does the same work.
-            return new dollar_unify_2(tmp5_, Dbtree__1__228Classmember_5.s10, cont);
+            return new dollar_unify_2(t5, Dbtree__1__228Classmember_5.s10, cont);
         }
         
 

@@ -68,19 +68,19 @@ namespace TALNEDEX.Psharp.Predicates
         {
             // Saves the current choice point so that a failure of this fact backtracks cleanly.
             engine.setB0();
-            Term tmp0_ = arg1.dereference();
-            Term tmp1_ = arg2.dereference();
-            Term tmp2_ = arg3.dereference();
-            Term tmp3_ = arg4.dereference();
-            Term tmp4_ = arg5.dereference();
-            Term tmp5_;
+            Term t0 = arg1.dereference();
+            Term t1 = arg2.dereference();
+            Term t2 = arg3.dereference();
+            Term t3 = arg4.dereference();
+            Term t4 = arg5.dereference();
+            Term t5;
             // Wraps the dereferenced arguments under the same classmember/5 functor that s10 uses,
             // so the two can unify.
-            Term[] tmp6_ = new Term[5] {tmp0_, tmp1_, tmp2_, tmp3_, tmp4_};
-            tmp5_ = new StructureTerm(Dbtree__1__229Classmember_5.f1, tmp6_);
+            Term[] t6 = new Term[5] {t0, t1, t2, t3, t4};
+            t5 = new StructureTerm(Dbtree__1__229Classmember_5.f1, t6);
             // Success continues with cont; a mismatch in any of the five positions fails the whole
             // goal.
-            return new dollar_unify_2(tmp5_, Dbtree__1__229Classmember_5.s10, cont);
+            return new dollar_unify_2(t5, Dbtree__1__229Classmember_5.s10, cont);
         }
         
 

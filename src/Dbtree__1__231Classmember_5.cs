@@ -70,13 +70,13 @@ public class Dbtree__1__231Classmember_5 : Predicate {
     public override Predicate exec(Prolog engine) {
 	// Records the choice-point base; with a single clause, failure simply backtracks out.
 	engine.setB0();
-	Term a0_1 = arg1.dereference();
-	Term a0_2 = arg2.dereference();
-	Term a0_3 = arg3.dereference();
-	Term a0_4 = arg4.dereference();
-	Term a0_5 = arg5.dereference();
+	Term a1 = arg1.dereference();
+	Term a2 = arg2.dereference();
+	Term a3 = arg3.dereference();
+	Term a4 = arg4.dereference();
+	Term a5 = arg5.dereference();
 	// Packing the arguments under classmember/5 lets one unify match the whole record.
-	Term v0 = new StructureTerm(f1, new Term[]{a0_1, a0_2, a0_3, a0_4, a0_5});
+	Term v0 = new StructureTerm(f1, new Term[]{a1, a2, a3, a4, a5});
 	// Success continues with cont, binding any open query arguments to the fact.
 	return new dollar_unify_2(v0, s10,cont);
     }

@@ -69,13 +69,13 @@ public class Dbtree__1__232Classmember_5 : Predicate {
     public override Predicate exec(Prolog engine) {
 	// Sets the cut base; there is no other clause to try after a failed match.
 	engine.setB0();
-	Term a0_1 = arg1.dereference();
-	Term a0_2 = arg2.dereference();
-	Term a0_3 = arg3.dereference();
-	Term a0_4 = arg4.dereference();
-	Term a0_5 = arg5.dereference();
+	Term a1 = arg1.dereference();
+	Term a2 = arg2.dereference();
+	Term a3 = arg3.dereference();
+	Term a4 = arg4.dereference();
+	Term a5 = arg5.dereference();
 	// The five dereferenced arguments form one classmember/5 term for a single unify.
-	Term v0 = new StructureTerm(f1, new Term[]{a0_1, a0_2, a0_3, a0_4, a0_5});
+	Term v0 = new StructureTerm(f1, new Term[]{a1, a2, a3, a4, a5});
 	// On success control passes to cont with query variables bound to the fact.
 	return new dollar_unify_2(v0, s10,cont);
     }

@@ -69,13 +69,13 @@ public class Dbtree__1__233Classmember_5 : Predicate {
     public override Predicate exec(Prolog engine) {
 	// Records the choice-point base; with one clause, failure leaves no alternatives.
 	engine.setB0();
-	Term a0_1 = arg1.dereference();
-	Term a0_2 = arg2.dereference();
-	Term a0_3 = arg3.dereference();
-	Term a0_4 = arg4.dereference();
-	Term a0_5 = arg5.dereference();
+	Term a1 = arg1.dereference();
+	Term a2 = arg2.dereference();
+	Term a3 = arg3.dereference();
+	Term a4 = arg4.dereference();
+	Term a5 = arg5.dereference();
 	// One classmember/5 term lets a single unify check all five positions.
-	Term v0 = new StructureTerm(f1, new Term[]{a0_1, a0_2, a0_3, a0_4, a0_5});
+	Term v0 = new StructureTerm(f1, new Term[]{a1, a2, a3, a4, a5});
 	// Success continues with cont, binding open arguments to the fact's parts.
 	return new dollar_unify_2(v0, s10,cont);
     }

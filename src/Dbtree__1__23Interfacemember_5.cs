@@ -74,14 +74,14 @@ public class Dbtree__1__23Interfacemember_5 : Predicate {
 	// Marks the choice-point base for this call; there is no alternative clause, so a failed unify
 	// just fails back.
 	engine.setB0();
-	Term a0_1 = arg1.dereference();
-	Term a0_2 = arg2.dereference();
-	Term a0_3 = arg3.dereference();
-	Term a0_4 = arg4.dereference();
-	Term a0_5 = arg5.dereference();
+	Term a1 = arg1.dereference();
+	Term a2 = arg2.dereference();
+	Term a3 = arg3.dereference();
+	Term a4 = arg4.dereference();
+	Term a5 = arg5.dereference();
 	// Wrapping the five dereferenced arguments in interfacemember/5 lets one unify call match all
 	// five positions at once.
-	Term v0 = new StructureTerm(f1, new Term[]{a0_1, a0_2, a0_3, a0_4, a0_5});
+	Term v0 = new StructureTerm(f1, new Term[]{a1, a2, a3, a4, a5});
 	// Success continues with cont; unbound query arguments, e.g. a variable fifth argument, become
 	// bound to parts of the fact.
 	return new dollar_unify_2(v0, s10,cont);

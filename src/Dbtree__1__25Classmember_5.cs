@@ -49,12 +49,12 @@ namespace TALNEDEX.Psharp.Predicates
 			// Arguments are dereferenced so bindings already made by the caller are used in the
 			// match.
 			Term a = arg1.dereference(); Term b = arg2.dereference(); Term c = arg3.dereference(); Term d = arg4.dereference(); Term e = arg5.dereference();
-			Term _g;
-			Term[] _h = new Term[]{a, b, c, d, e};
-			_g = new StructureTerm(f1, _h);
+			Term g;
+			Term[] h = new Term[]{a, b, c, d, e};
+			g = new StructureTerm(f1, h);
 			// Matching is left to dollar_unify_2: on success control passes to cont, and on
 			// failure the engine backtracks.
-			return new dollar_unify_2(_g, s10, cont);
+			return new dollar_unify_2(g, s10, cont);
 		}
 		
 		public override int arity()

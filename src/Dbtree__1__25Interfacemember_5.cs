@@ -45,12 +45,12 @@ namespace TALNEDEX.Psharp.Predicates
 			engine.setB0();
 			// Dereference before building the goal so bound variables unify through their values.
 			Term a = arg1.dereference(); Term b = arg2.dereference(); Term c = arg3.dereference(); Term d = arg4.dereference(); Term e = arg5.dereference();
-			Term _g;
-			Term[] _h = new Term[]{a, b, c, d, e};
-			_g = new StructureTerm(f1, _h);
+			Term g;
+			Term[] h = new Term[]{a, b, c, d, e};
+			g = new StructureTerm(f1, h);
 			// dollar_unify_2 does the actual match and continues with cont; a mismatch leads to
 			// backtracking.
-			return new dollar_unify_2(_g, s10, cont);
+			return new dollar_unify_2(g, s10, cont);
 		}
 		
 		public override int arity()

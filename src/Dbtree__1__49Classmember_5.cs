@@ -53,13 +53,13 @@ namespace TALNEDEX.Psharp.Predicates
       engine.setB0();
       // Dereferencing exposes the current value of any bound variable before the arguments are
       // packed into a term.
-      Term @__t1 = arg1.dereference();
-      Term @__t2 = arg2.dereference();
-      Term @__t3 = arg3.dereference();
-      Term @__t4 = arg4.dereference();
-      Term @__t5 = arg5.dereference();
+      Term t1 = arg1.dereference();
+      Term t2 = arg2.dereference();
+      Term t3 = arg3.dereference();
+      Term t4 = arg4.dereference();
+      Term t5 = arg5.dereference();
       Term f;
-      Term[] h = { @__t1, @__t2, @__t3, @__t4, @__t5 };
+      Term[] h = { t1, t2, t3, t4, t5 };
       f = new StructureTerm(f1, h);
       // All five positions must match the stored fact for execution to continue with cont;
       // otherwise the goal fails.

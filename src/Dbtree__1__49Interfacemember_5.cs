@@ -52,13 +52,13 @@ namespace TALNEDEX.Psharp.Predicates
       // fails.
       engine.setB0();
       // Bound variables are followed to their values so unification compares real terms.
-      Term @__t1 = arg1.dereference();
-      Term @__t2 = arg2.dereference();
-      Term @__t3 = arg3.dereference();
-      Term @__t4 = arg4.dereference();
-      Term @__t5 = arg5.dereference();
+      Term t1 = arg1.dereference();
+      Term t2 = arg2.dereference();
+      Term t3 = arg3.dereference();
+      Term t4 = arg4.dereference();
+      Term t5 = arg5.dereference();
       Term f;
-      Term[] h = { @__t1, @__t2, @__t3, @__t4, @__t5 };
+      Term[] h = { t1, t2, t3, t4, t5 };
       f = new StructureTerm(f1, h);
       // On a full match execution proceeds with cont; any mismatch makes this goal fail.
       return new dollar_unify_2(f, s10, cont);

@@ -35,10 +35,10 @@ namespace TALNEDEX.Psharp.Predicates
     {
       // Backtrack point is recorded before unifying so a failure can undo bindings.
       engine.setB0();
-      Term @__t1 = arg1.dereference();
-      Term @__t2 = arg2.dereference();
+      Term t1 = arg1.dereference();
+      Term t2 = arg2.dereference();
       Term f;
-      Term[] h = { @__t1, @__t2 };
+      Term[] h = { t1, t2 };
       f = new StructureTerm(f1, h);
       // Success continues with cont; a mismatch makes the goal fail.
       return new dollar_unify_2(f, s5, cont);

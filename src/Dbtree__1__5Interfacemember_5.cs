@@ -53,13 +53,13 @@ namespace TALNEDEX.Psharp.Predicates
       // Must precede unification so any bindings can be undone on backtracking.
       engine.setB0();
       // Dereferencing gives the current value of bound variables before the goal term is built.
-      Term @__t1 = arg1.dereference();
-      Term @__t2 = arg2.dereference();
-      Term @__t3 = arg3.dereference();
-      Term @__t4 = arg4.dereference();
-      Term @__t5 = arg5.dereference();
+      Term t1 = arg1.dereference();
+      Term t2 = arg2.dereference();
+      Term t3 = arg3.dereference();
+      Term t4 = arg4.dereference();
+      Term t5 = arg5.dereference();
       Term f;
-      Term[] h = { @__t1, @__t2, @__t3, @__t4, @__t5 };
+      Term[] h = { t1, t2, t3, t4, t5 };
       f = new StructureTerm(f1, h);
       // Continues with cont only on a full five-argument match; otherwise the goal fails.
       return new dollar_unify_2(f, s12, cont);

@@ -1,4 +1,4 @@
-using global::TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates {
   /// <summary>

@@ -1,3 +1,5 @@
+using TALNEDEX.Psharp.Lang;
+
 namespace TALNEDEX.Psharp.Predicates
 {
     /// <summary>
@@ -5,44 +7,44 @@ namespace TALNEDEX.Psharp.Predicates
     /// "System.Collections.ArrayList", instance, method and RemoveAt(System.Void, System.Int32).
     /// Calling it succeeds once when the five query arguments unify with that fact.
     /// </summary>
-    public class Dbtree__1__215Classmember_5 : global::TALNEDEX.Psharp.Lang.Predicate
+    public class Dbtree__1__215Classmember_5 : Predicate
     {
-        public global::TALNEDEX.Psharp.Lang.Term arg1;
-        public global::TALNEDEX.Psharp.Lang.Term arg2;
-        public global::TALNEDEX.Psharp.Lang.Term arg3;
-        public global::TALNEDEX.Psharp.Lang.Term arg4;
-        public global::TALNEDEX.Psharp.Lang.Term arg5;
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm f1 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("classmember", 5);
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s3 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Collections");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s4 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Collections.ArrayList");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s5 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("instance");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s6 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("method");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm f7 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("RemoveAt", 2);
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s8 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Void");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s9 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Int32");
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+        internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+        internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.ArrayList");
+        internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+        internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+        internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("RemoveAt", 2);
+        internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Void");
+        internal static readonly SymbolTerm s9 = SymbolTerm.makeSymbol("System.Int32");
         /// <summary>
         /// The first slot is the return type and the second is the parameter type. So RemoveAt
         /// reads as returning System.Void and taking one System.Int32.
         /// </summary>
-        internal static readonly global::TALNEDEX.Psharp.Lang.Term[] h12 = { s8, s9 };
+        internal static readonly Term[] h12 = { s8, s9 };
         /// <summary>
         /// The functor's arity must equal the length of h12. "RemoveAt" is declared with 2, and h12
         /// holds 2 terms. Adding a type to h12 without raising that arity would give a structure
         /// that no longer matches a query written as RemoveAt/2.
         /// </summary>
-        internal static readonly global::TALNEDEX.Psharp.Lang.StructureTerm s10 = new global::TALNEDEX.Psharp.Lang.StructureTerm(f7, h12);
-        internal static readonly global::TALNEDEX.Psharp.Lang.Term[] h13 = { s3, s4, s5, s6, s10 };
+        internal static readonly StructureTerm s10 = new StructureTerm(f7, h12);
+        internal static readonly Term[] h13 = { s3, s4, s5, s6, s10 };
         /// <summary>
         /// The stored fact is built once when the class loads and is shared by every call. C# runs
         /// static initializers in the order they are written, so f1 and h13 must come before this
         /// line. If this line moved above them, it would capture null.
         /// </summary>
-        internal static readonly global::TALNEDEX.Psharp.Lang.StructureTerm s11 = new global::TALNEDEX.Psharp.Lang.StructureTerm(f1, h13);
+        internal static readonly StructureTerm s11 = new StructureTerm(f1, h13);
         /// <summary>
         /// The arguments are kept as given. They are dereferenced only when exec runs, so bindings
         /// made between construction and execution are still seen.
         /// </summary>
-        public Dbtree__1__215Classmember_5(global::TALNEDEX.Psharp.Lang.Term a1, global::TALNEDEX.Psharp.Lang.Term a2, global::TALNEDEX.Psharp.Lang.Term a3, global::TALNEDEX.Psharp.Lang.Term a4, global::TALNEDEX.Psharp.Lang.Term a5, global::TALNEDEX.Psharp.Lang.Predicate cont)
+        public Dbtree__1__215Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
         {
             arg1 = a1;
             arg2 = a2;
@@ -62,7 +64,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// The engine fills the arguments from an array. The array must hold at least five terms,
         /// or args[4] throws IndexOutOfRangeException. Any extra entries are ignored.
         /// </summary>
-        public override void setArgument(global::TALNEDEX.Psharp.Lang.Term[] args, global::TALNEDEX.Psharp.Lang.Predicate cont)
+        public override void setArgument(Term[] args, Predicate cont)
         {
             arg1 = args[0];
             arg2 = args[1];
@@ -75,22 +77,22 @@ namespace TALNEDEX.Psharp.Predicates
         /// Runs the fact as one clause with no alternatives. It unifies the query's argument tuple
         /// with the stored tuple, and on success it continues with cont.
         /// </summary>
-        public override global::TALNEDEX.Psharp.Lang.Predicate exec(global::TALNEDEX.Psharp.Lang.Prolog engine)
+        public override Predicate exec(Prolog engine)
         {
             // Records the current choice point as the cut barrier before unification starts. This
             // keeps the fact in line with the engine's calling convention for a clause.
             engine.setB0();
             // The arguments are dereferenced so the new structure holds the bound values rather
             // than chains of variable references.
-            global::TALNEDEX.Psharp.Lang.Term a1 = arg1.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a2 = arg2.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a3 = arg3.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a4 = arg4.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a5 = arg5.dereference();
+            Term a1 = arg1.dereference();
+            Term a2 = arg2.dereference();
+            Term a3 = arg3.dereference();
+            Term a4 = arg4.dereference();
+            Term a5 = arg5.dereference();
             // The five query arguments are wrapped under the same classmember/5 functor as s11. A
             // single unify call then compares all positions, and it binds any variables in the
             // query, for example the type terms, when the query asks for them.
-            global::TALNEDEX.Psharp.Lang.Term d1 = new global::TALNEDEX.Psharp.Lang.StructureTerm(f1, new global::TALNEDEX.Psharp.Lang.Term[] { a1, a2, a3, a4, a5 });
+            Term d1 = new StructureTerm(f1, new Term[] { a1, a2, a3, a4, a5 });
             // The stored structure is the second operand, and the static terms must not be changed
             // through it. If unification fails, control returns to the engine's last choice point
             // rather than to cont.

@@ -1,3 +1,5 @@
+using TALNEDEX.Psharp.Lang;
+
 namespace TALNEDEX.Psharp.Predicates
 {
     /// <summary>
@@ -5,29 +7,29 @@ namespace TALNEDEX.Psharp.Predicates
     /// and takes System.Object. It has the same types as LastIndexOf, so only the method name tells
     /// the two facts apart.
     /// </summary>
-    public class Dbtree__1__218Classmember_5 : global::TALNEDEX.Psharp.Lang.Predicate
+    public class Dbtree__1__218Classmember_5 : Predicate
     {
-        public global::TALNEDEX.Psharp.Lang.Term arg1;
-        public global::TALNEDEX.Psharp.Lang.Term arg2;
-        public global::TALNEDEX.Psharp.Lang.Term arg3;
-        public global::TALNEDEX.Psharp.Lang.Term arg4;
-        public global::TALNEDEX.Psharp.Lang.Term arg5;
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm f1 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("classmember", 5);
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s3 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Collections");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s4 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Collections.ArrayList");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s5 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("instance");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s6 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("method");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm f7 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("IndexOf", 2);
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s8 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Int32");
-        internal static readonly global::TALNEDEX.Psharp.Lang.SymbolTerm s9 = global::TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("System.Object");
-        internal static readonly global::TALNEDEX.Psharp.Lang.Term[] h12 = { s8, s9 };
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+        internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("System.Collections");
+        internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("System.Collections.ArrayList");
+        internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("instance");
+        internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("method");
+        internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("IndexOf", 2);
+        internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("System.Int32");
+        internal static readonly SymbolTerm s9 = SymbolTerm.makeSymbol("System.Object");
+        internal static readonly Term[] h12 = { s8, s9 };
         /// <summary>
         /// IndexOf/2 matches the two type terms in h12.
         /// </summary>
-        internal static readonly global::TALNEDEX.Psharp.Lang.StructureTerm s10 = new global::TALNEDEX.Psharp.Lang.StructureTerm(f7, h12);
-        internal static readonly global::TALNEDEX.Psharp.Lang.Term[] h13 = { s3, s4, s5, s6, s10 };
-        internal static readonly global::TALNEDEX.Psharp.Lang.StructureTerm s11 = new global::TALNEDEX.Psharp.Lang.StructureTerm(f1, h13);
-        public Dbtree__1__218Classmember_5(global::TALNEDEX.Psharp.Lang.Term a1, global::TALNEDEX.Psharp.Lang.Term a2, global::TALNEDEX.Psharp.Lang.Term a3, global::TALNEDEX.Psharp.Lang.Term a4, global::TALNEDEX.Psharp.Lang.Term a5, global::TALNEDEX.Psharp.Lang.Predicate cont)
+        internal static readonly StructureTerm s10 = new StructureTerm(f7, h12);
+        internal static readonly Term[] h13 = { s3, s4, s5, s6, s10 };
+        internal static readonly StructureTerm s11 = new StructureTerm(f1, h13);
+        public Dbtree__1__218Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
         {
             arg1 = a1;
             arg2 = a2;
@@ -39,7 +41,7 @@ namespace TALNEDEX.Psharp.Predicates
         public Dbtree__1__218Classmember_5()
         {
         }
-        public override void setArgument(global::TALNEDEX.Psharp.Lang.Term[] args, global::TALNEDEX.Psharp.Lang.Predicate cont)
+        public override void setArgument(Term[] args, Predicate cont)
         {
             arg1 = args[0];
             arg2 = args[1];
@@ -48,15 +50,15 @@ namespace TALNEDEX.Psharp.Predicates
             arg5 = args[4];
             this.cont = cont;
         }
-        public override global::TALNEDEX.Psharp.Lang.Predicate exec(global::TALNEDEX.Psharp.Lang.Prolog engine)
+        public override Predicate exec(Prolog engine)
         {
             engine.setB0();
-            global::TALNEDEX.Psharp.Lang.Term a1 = arg1.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a2 = arg2.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a3 = arg3.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a4 = arg4.dereference();
-            global::TALNEDEX.Psharp.Lang.Term a5 = arg5.dereference();
-            global::TALNEDEX.Psharp.Lang.Term d1 = new global::TALNEDEX.Psharp.Lang.StructureTerm(f1, new global::TALNEDEX.Psharp.Lang.Term[] { a1, a2, a3, a4, a5 });
+            Term a1 = arg1.dereference();
+            Term a2 = arg2.dereference();
+            Term a3 = arg3.dereference();
+            Term a4 = arg4.dereference();
+            Term a5 = arg5.dereference();
+            Term d1 = new StructureTerm(f1, new Term[] { a1, a2, a3, a4, a5 });
             return new dollar_unify_2(d1, s11, cont);
         }
         public override int arity()

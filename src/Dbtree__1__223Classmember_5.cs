@@ -3,38 +3,38 @@ using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates
 {
     // dbtree/1$223/$classmember/5.
-    public class Dbtree__1__223Classmember_5 : TALNEDEX.Psharp.Lang.Predicate
+    public class Dbtree__1__223Classmember_5 : Predicate
     {
         /// <summary>
         /// Arity 5 keeps this fact apart from classmember terms of any other size; it must agree
         /// with h13 and with exec.
         /// </summary>
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f1; // classmember
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s3; // System.Collections
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s4; // System.Collections.ArrayList
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s5; // instance
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s6; // method
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f7; // AddRange/2
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s8; // System.Void
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s9; // System.Collections.ICollection
-        internal static readonly TALNEDEX.Psharp.Lang.Term[] h12;
+        internal static readonly SymbolTerm f1; // classmember
+        internal static readonly SymbolTerm s3; // System.Collections
+        internal static readonly SymbolTerm s4; // System.Collections.ArrayList
+        internal static readonly SymbolTerm s5; // instance
+        internal static readonly SymbolTerm s6; // method
+        internal static readonly SymbolTerm f7; // AddRange/2
+        internal static readonly SymbolTerm s8; // System.Void
+        internal static readonly SymbolTerm s9; // System.Collections.ICollection
+        internal static readonly Term[] h12;
         /// <summary>
         /// The return type comes first, then the parameter: void return and a
         /// System.Collections.ICollection parameter, which gives arity 2.
         /// </summary>
-        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s10; // AddRange(System.Void, System.Collections.ICollection)
-        internal static readonly TALNEDEX.Psharp.Lang.Term[] h13;
-        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s11; // classmember(System.Collections, System.Collections.ArrayList, instance, method, AddRange(System.Void, System.Collections.ICollection))
-        public TALNEDEX.Psharp.Lang.Term arg1;
-        public TALNEDEX.Psharp.Lang.Term arg2;
-        public TALNEDEX.Psharp.Lang.Term arg3;
-        public TALNEDEX.Psharp.Lang.Term arg4;
-        public TALNEDEX.Psharp.Lang.Term arg5;
+        internal static readonly StructureTerm s10; // AddRange(System.Void, System.Collections.ICollection)
+        internal static readonly Term[] h13;
+        internal static readonly StructureTerm s11; // classmember(System.Collections, System.Collections.ArrayList, instance, method, AddRange(System.Void, System.Collections.ICollection))
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
         /// <summary>
         /// Holds the query arguments and the continuation; an unbound argument will be bound by a
         /// successful match.
         /// </summary>
-        public Dbtree__1__223Classmember_5(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Term a3, TALNEDEX.Psharp.Lang.Term a4, TALNEDEX.Psharp.Lang.Term a5, TALNEDEX.Psharp.Lang.Predicate cont)
+        public Dbtree__1__223Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
         {
             this.arg1 = a1;
             this.arg2 = a2;
@@ -48,7 +48,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// Engine entry point for instances made with the parameterless constructor; only the first
         /// five args are used.
         /// </summary>
-        public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont)
+        public override void setArgument(Term[] args, Predicate cont)
         {
             this.arg1 = args[0];
             this.arg2 = args[1];
@@ -57,19 +57,19 @@ namespace TALNEDEX.Psharp.Predicates
             this.arg5 = args[4];
             this.cont = cont;
         }
-        public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
+        public override Predicate exec(Prolog engine)
         {
             // Saves the choice point so the engine can backtrack cleanly if the fact does not
             // match.
             engine.setB0();
-            TALNEDEX.Psharp.Lang.Term a4 = this.arg1.dereference();
-            TALNEDEX.Psharp.Lang.Term a6 = this.arg2.dereference();
-            TALNEDEX.Psharp.Lang.Term a8 = this.arg3.dereference();
-            TALNEDEX.Psharp.Lang.Term a10 = this.arg4.dereference();
-            TALNEDEX.Psharp.Lang.Term a12 = this.arg5.dereference();
+            Term a4 = this.arg1.dereference();
+            Term a6 = this.arg2.dereference();
+            Term a8 = this.arg3.dereference();
+            Term a10 = this.arg4.dereference();
+            Term a12 = this.arg5.dereference();
             // Builds the query as a single term so a single unification checks the namespace,
             // type, scope, kind and signature together.
-            TALNEDEX.Psharp.Lang.Term s14 = new TALNEDEX.Psharp.Lang.StructureTerm(f1, new TALNEDEX.Psharp.Lang.Term[] { a4, a6, a8, a10, a12 });
+            Term s14 = new StructureTerm(f1, new Term[] { a4, a6, a8, a10, a12 });
             // On a match, control passes to cont; on a mismatch, the engine backtracks to an
             // earlier choice point.
             return new dollar_unify_2(s14, s11, cont);
@@ -88,9 +88,9 @@ namespace TALNEDEX.Psharp.Predicates
             Dbtree__1__223Classmember_5.s9 = SymbolTerm.makeSymbol("System.Collections.ICollection");
             // s10 has to be built before h13, because the outer fact holds it as its fifth
             // argument.
-            Dbtree__1__223Classmember_5.h12 = new TALNEDEX.Psharp.Lang.Term[] { s8, s9 };
+            Dbtree__1__223Classmember_5.h12 = new Term[] { s8, s9 };
             Dbtree__1__223Classmember_5.s10 = new StructureTerm(f7, Dbtree__1__223Classmember_5.h12);
-            Dbtree__1__223Classmember_5.h13 = new TALNEDEX.Psharp.Lang.Term[] { s3, s4, s5, s6, s10 };
+            Dbtree__1__223Classmember_5.h13 = new Term[] { s3, s4, s5, s6, s10 };
             Dbtree__1__223Classmember_5.s11 = new StructureTerm(f1, Dbtree__1__223Classmember_5.h13);
         }
     }

@@ -3,37 +3,37 @@ using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates
 {
     // dbtree/1$224/$classmember/5.
-    public class Dbtree__1__224Classmember_5 : TALNEDEX.Psharp.Lang.Predicate
+    public class Dbtree__1__224Classmember_5 : Predicate
     {
         /// <summary>
         /// The arity 5 functor is shared by the fact and the query, so changing the argument count
         /// here breaks matching in both places.
         /// </summary>
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f1; // classmember
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s3; // System.Collections
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s4; // System.Collections.ArrayList
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s5; // instance
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s6; // method
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f7; // Add/2
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s8; // System.Int32
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s9; // System.Object
-        internal static readonly TALNEDEX.Psharp.Lang.Term[] h12;
+        internal static readonly SymbolTerm f1; // classmember
+        internal static readonly SymbolTerm s3; // System.Collections
+        internal static readonly SymbolTerm s4; // System.Collections.ArrayList
+        internal static readonly SymbolTerm s5; // instance
+        internal static readonly SymbolTerm s6; // method
+        internal static readonly SymbolTerm f7; // Add/2
+        internal static readonly SymbolTerm s8; // System.Int32
+        internal static readonly SymbolTerm s9; // System.Object
+        internal static readonly Term[] h12;
         /// <summary>
         /// The return type comes first: System.Int32 is the result and System.Object is the single
         /// parameter, which gives arity 2.
         /// </summary>
-        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s10; // Add(System.Int32, System.Object)
-        internal static readonly TALNEDEX.Psharp.Lang.Term[] h13;
-        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s11; // classmember(System.Collections, System.Collections.ArrayList, instance, method, Add(System.Int32, System.Object))
-        public TALNEDEX.Psharp.Lang.Term arg1;
-        public TALNEDEX.Psharp.Lang.Term arg2;
-        public TALNEDEX.Psharp.Lang.Term arg3;
-        public TALNEDEX.Psharp.Lang.Term arg4;
-        public TALNEDEX.Psharp.Lang.Term arg5;
+        internal static readonly StructureTerm s10; // Add(System.Int32, System.Object)
+        internal static readonly Term[] h13;
+        internal static readonly StructureTerm s11; // classmember(System.Collections, System.Collections.ArrayList, instance, method, Add(System.Int32, System.Object))
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
         /// <summary>
         /// Holds the five query arguments and the continuation to run after a successful match.
         /// </summary>
-        public Dbtree__1__224Classmember_5(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Term a3, TALNEDEX.Psharp.Lang.Term a4, TALNEDEX.Psharp.Lang.Term a5, TALNEDEX.Psharp.Lang.Predicate cont)
+        public Dbtree__1__224Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
         {
             this.arg1 = a1;
             this.arg2 = a2;
@@ -47,7 +47,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// Used for instances built with the parameterless constructor; args must contain at least
         /// five terms.
         /// </summary>
-        public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont)
+        public override void setArgument(Term[] args, Predicate cont)
         {
             this.arg1 = args[0];
             this.arg2 = args[1];
@@ -56,19 +56,19 @@ namespace TALNEDEX.Psharp.Predicates
             this.arg5 = args[4];
             this.cont = cont;
         }
-        public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
+        public override Predicate exec(Prolog engine)
         {
             // Records the choice point first so that a failed unification restores the caller's
             // bindings.
             engine.setB0();
-            TALNEDEX.Psharp.Lang.Term a4 = this.arg1.dereference();
-            TALNEDEX.Psharp.Lang.Term a6 = this.arg2.dereference();
-            TALNEDEX.Psharp.Lang.Term a8 = this.arg3.dereference();
-            TALNEDEX.Psharp.Lang.Term a10 = this.arg4.dereference();
-            TALNEDEX.Psharp.Lang.Term a12 = this.arg5.dereference();
+            Term a4 = this.arg1.dereference();
+            Term a6 = this.arg2.dereference();
+            Term a8 = this.arg3.dereference();
+            Term a10 = this.arg4.dereference();
+            Term a12 = this.arg5.dereference();
             // Dereferenced arguments go into one classmember term; for example, a query with arg5
             // set to Add(X, Y) binds X to System.Int32 and Y to System.Object.
-            TALNEDEX.Psharp.Lang.Term s14 = new TALNEDEX.Psharp.Lang.StructureTerm(f1, new TALNEDEX.Psharp.Lang.Term[] { a4, a6, a8, a10, a12 });
+            Term s14 = new StructureTerm(f1, new Term[] { a4, a6, a8, a10, a12 });
             // Only this one fact is tried here; on failure the engine backtracks to the previous
             // choice point.
             return new dollar_unify_2(s14, s11, cont);
@@ -87,9 +87,9 @@ namespace TALNEDEX.Psharp.Predicates
             Dbtree__1__224Classmember_5.s9 = SymbolTerm.makeSymbol("System.Object");
             // The return type goes first and the parameter follows, the same order used by every
             // member signature in this base.
-            Dbtree__1__224Classmember_5.h12 = new TALNEDEX.Psharp.Lang.Term[] { s8, s9 };
+            Dbtree__1__224Classmember_5.h12 = new Term[] { s8, s9 };
             Dbtree__1__224Classmember_5.s10 = new StructureTerm(f7, Dbtree__1__224Classmember_5.h12);
-            Dbtree__1__224Classmember_5.h13 = new TALNEDEX.Psharp.Lang.Term[] { s3, s4, s5, s6, s10 };
+            Dbtree__1__224Classmember_5.h13 = new Term[] { s3, s4, s5, s6, s10 };
             Dbtree__1__224Classmember_5.s11 = new StructureTerm(f1, Dbtree__1__224Classmember_5.h13);
         }
     }

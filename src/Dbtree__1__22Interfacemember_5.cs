@@ -3,38 +3,38 @@ using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates
 {
     // dbtree/1$22/$interfacemember/5.
-    public class Dbtree__1__22Interfacemember_5 : TALNEDEX.Psharp.Lang.Predicate
+    public class Dbtree__1__22Interfacemember_5 : Predicate
     {
         /// <summary>
         /// Functor for the stored fact, registered with arity 5 so it only unifies with
         /// five-argument interfacemember terms; exec builds the query term with this same functor.
         /// </summary>
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f1; // interfacemember
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s3; // System.Collections
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s4; // System.Collections.IDictionaryEnumerator
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s5; // property
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s6; // field
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f7; // Key/1
-        internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s8; // System.Object
-        internal static readonly TALNEDEX.Psharp.Lang.Term[] h11;
-        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s9; // Key(System.Object)
-        internal static readonly TALNEDEX.Psharp.Lang.Term[] h12;
+        internal static readonly SymbolTerm f1; // interfacemember
+        internal static readonly SymbolTerm s3; // System.Collections
+        internal static readonly SymbolTerm s4; // System.Collections.IDictionaryEnumerator
+        internal static readonly SymbolTerm s5; // property
+        internal static readonly SymbolTerm s6; // field
+        internal static readonly SymbolTerm f7; // Key/1
+        internal static readonly SymbolTerm s8; // System.Object
+        internal static readonly Term[] h11;
+        internal static readonly StructureTerm s9; // Key(System.Object)
+        internal static readonly Term[] h12;
         /// <summary>
         /// The whole fact is built once in the static constructor and shared by every call;
         /// unification binds the caller's variables to these terms and never changes this
         /// structure.
         /// </summary>
-        internal static readonly TALNEDEX.Psharp.Lang.StructureTerm s10; // interfacemember(System.Collections, System.Collections.IDictionaryEnumerator, property, field, Key(System.Object))
-        public TALNEDEX.Psharp.Lang.Term arg1;
-        public TALNEDEX.Psharp.Lang.Term arg2;
-        public TALNEDEX.Psharp.Lang.Term arg3;
-        public TALNEDEX.Psharp.Lang.Term arg4;
-        public TALNEDEX.Psharp.Lang.Term arg5;
+        internal static readonly StructureTerm s10; // interfacemember(System.Collections, System.Collections.IDictionaryEnumerator, property, field, Key(System.Object))
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
         /// <summary>
         /// Holds the five query arguments and the continuation to run if the fact matches; the
         /// arguments may be unbound variables, which the match then binds.
         /// </summary>
-        public Dbtree__1__22Interfacemember_5(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Term a3, TALNEDEX.Psharp.Lang.Term a4, TALNEDEX.Psharp.Lang.Term a5, TALNEDEX.Psharp.Lang.Predicate cont)
+        public Dbtree__1__22Interfacemember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
         {
             this.arg1 = a1;
             this.arg2 = a2;
@@ -48,7 +48,7 @@ namespace TALNEDEX.Psharp.Predicates
         /// The engine calls this for instances made with the parameterless constructor; args must
         /// hold at least five entries, and any entries past the fifth are ignored.
         /// </summary>
-        public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont)
+        public override void setArgument(Term[] args, Predicate cont)
         {
             this.arg1 = args[0];
             this.arg2 = args[1];
@@ -57,19 +57,19 @@ namespace TALNEDEX.Psharp.Predicates
             this.arg5 = args[4];
             this.cont = cont;
         }
-        public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
+        public override Predicate exec(Prolog engine)
         {
             // Records the current choice point before unifying, so a failed match backtracks to
             // the state the caller left.
             engine.setB0();
-            TALNEDEX.Psharp.Lang.Term a20 = this.arg1.dereference();
-            TALNEDEX.Psharp.Lang.Term a22 = this.arg2.dereference();
-            TALNEDEX.Psharp.Lang.Term a24 = this.arg3.dereference();
-            TALNEDEX.Psharp.Lang.Term a26 = this.arg4.dereference();
-            TALNEDEX.Psharp.Lang.Term a28 = this.arg5.dereference();
+            Term a20 = this.arg1.dereference();
+            Term a22 = this.arg2.dereference();
+            Term a24 = this.arg3.dereference();
+            Term a26 = this.arg4.dereference();
+            Term a28 = this.arg5.dereference();
             // Wraps the caller's arguments in a term of the same shape as the fact, so one
             // unification checks all five positions together instead of five separate steps.
-            TALNEDEX.Psharp.Lang.Term s11 = new TALNEDEX.Psharp.Lang.StructureTerm(f1, new TALNEDEX.Psharp.Lang.Term[] { a20, a22, a24, a26, a28 });
+            Term s11 = new StructureTerm(f1, new Term[] { a20, a22, a24, a26, a28 });
             // On success, control passes to cont with the bindings made; if any argument clashes,
             // for example arg2 bound to a different type name, the unification fails and the
             // engine backtracks.
@@ -88,9 +88,9 @@ namespace TALNEDEX.Psharp.Predicates
             Dbtree__1__22Interfacemember_5.s8 = SymbolTerm.makeSymbol("System.Object");
             // The nested Key term must exist before h12 is filled, because the outer fact holds s9
             // as its fifth argument.
-            Dbtree__1__22Interfacemember_5.h11 = new TALNEDEX.Psharp.Lang.Term[] { s8 };
+            Dbtree__1__22Interfacemember_5.h11 = new Term[] { s8 };
             Dbtree__1__22Interfacemember_5.s9 = new StructureTerm(f7, Dbtree__1__22Interfacemember_5.h11);
-            Dbtree__1__22Interfacemember_5.h12 = new TALNEDEX.Psharp.Lang.Term[] { s3, s4, s5, s6, s9 };
+            Dbtree__1__22Interfacemember_5.h12 = new Term[] { s3, s4, s5, s6, s9 };
             Dbtree__1__22Interfacemember_5.s10 = new StructureTerm(f1, Dbtree__1__22Interfacemember_5.h12);
         }
     }

@@ -198,14 +198,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x8 = engine.aregs[1].dereference();
-            Term x9 = engine.aregs[2].dereference();
-            Term x10 = engine.aregs[3].dereference();
-            Term x11 = engine.aregs[4].dereference();
-            Term x12 = engine.aregs[5].dereference();
-            Predicate x13 = engine.cont;
-            return new Dbtree__1__50Interfacemember_5(x8, x9, x10, x11, x12, x13)
-            { };
+            return new Dbtree__1__50Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -219,14 +212,7 @@ namespace TALNEDEX.Psharp.Predicates
         {
             // The values are read fresh from the registers instead of from arg1 to arg5, because
             // this instance is a shared singleton whose fields were never set.
-            Term x23 = engine.aregs[1].dereference();
-            Term x24 = engine.aregs[2].dereference();
-            Term x25 = engine.aregs[3].dereference();
-            Term x26 = engine.aregs[4].dereference();
-            Term x27 = engine.aregs[5].dereference();
-            Predicate x28 = engine.cont;
-            return new Dbtree__1__49Interfacemember_5(x23, x24, x25, x26, x27, x28)
-            { };
+            return new Dbtree__1__49Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -234,14 +220,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x40 = engine.aregs[1].dereference();
-            Term x41 = engine.aregs[2].dereference();
-            Term x42 = engine.aregs[3].dereference();
-            Term x43 = engine.aregs[4].dereference();
-            Term x44 = engine.aregs[5].dereference();
-            Predicate x45 = engine.cont;
-            return new Dbtree__1__48Interfacemember_5(x40, x41, x42, x43, x44, x45)
-            { };
+            return new Dbtree__1__48Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -249,14 +228,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x57 = engine.aregs[1].dereference();
-            Term x58 = engine.aregs[2].dereference();
-            Term x59 = engine.aregs[3].dereference();
-            Term x60 = engine.aregs[4].dereference();
-            Term x61 = engine.aregs[5].dereference();
-            Predicate x62 = engine.cont;
-            return new Dbtree__1__47Interfacemember_5(x57, x58, x59, x60, x61, x62)
-            { };
+            return new Dbtree__1__47Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -264,14 +236,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x72 = engine.aregs[1].dereference();
-            Term x73 = engine.aregs[2].dereference();
-            Term x74 = engine.aregs[3].dereference();
-            Term x75 = engine.aregs[4].dereference();
-            Term x76 = engine.aregs[5].dereference();
-            Predicate x77 = engine.cont;
-            return new Dbtree__1__46Interfacemember_5(x72, x73, x74, x75, x76, x77)
-            { };
+            return new Dbtree__1__46Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -279,14 +244,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x87 = engine.aregs[1].dereference();
-            Term x88 = engine.aregs[2].dereference();
-            Term x89 = engine.aregs[3].dereference();
-            Term x90 = engine.aregs[4].dereference();
-            Term x91 = engine.aregs[5].dereference();
-            Predicate x92 = engine.cont;
-            return new Dbtree__1__45Interfacemember_5(x87, x88, x89, x90, x91, x92)
-            { };
+            return new Dbtree__1__45Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -294,14 +252,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x103 = engine.aregs[1].dereference();
-            Term x104 = engine.aregs[2].dereference();
-            Term x105 = engine.aregs[3].dereference();
-            Term x106 = engine.aregs[4].dereference();
-            Term x107 = engine.aregs[5].dereference();
-            Predicate x108 = engine.cont;
-            return new Dbtree__1__44Interfacemember_5(x103, x104, x105, x106, x107, x108)
-            { };
+            return new Dbtree__1__44Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -309,14 +260,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x119 = engine.aregs[1].dereference();
-            Term x120 = engine.aregs[2].dereference();
-            Term x121 = engine.aregs[3].dereference();
-            Term x122 = engine.aregs[4].dereference();
-            Term x123 = engine.aregs[5].dereference();
-            Predicate x124 = engine.cont;
-            return new Dbtree__1__43Interfacemember_5(x119, x120, x121, x122, x123, x124)
-            { };
+            return new Dbtree__1__43Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -324,14 +268,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x135 = engine.aregs[1].dereference();
-            Term x136 = engine.aregs[2].dereference();
-            Term x137 = engine.aregs[3].dereference();
-            Term x138 = engine.aregs[4].dereference();
-            Term x139 = engine.aregs[5].dereference();
-            Predicate x140 = engine.cont;
-            return new Dbtree__1__42Interfacemember_5(x135, x136, x137, x138, x139, x140)
-            { };
+            return new Dbtree__1__42Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 
@@ -343,14 +280,7 @@ namespace TALNEDEX.Psharp.Predicates
     {
         public override Predicate exec(Prolog engine)
         {
-            Term x151 = engine.aregs[1].dereference();
-            Term x152 = engine.aregs[2].dereference();
-            Term x153 = engine.aregs[3].dereference();
-            Term x154 = engine.aregs[4].dereference();
-            Term x155 = engine.aregs[5].dereference();
-            Predicate x156 = engine.cont;
-            return new Dbtree__1__41Interfacemember_5(x151, x152, x153, x154, x155, x156)
-            { };
+            return new Dbtree__1__41Interfacemember_5(engine.aregs[1].dereference(), engine.aregs[2].dereference(), engine.aregs[3].dereference(), engine.aregs[4].dereference(), engine.aregs[5].dereference(), engine.cont);
         }
     }
 }

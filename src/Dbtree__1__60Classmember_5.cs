@@ -34,12 +34,10 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg4 = a4;
 			this.arg5 = a5;
 			this.cont = cont;
-			return;
 		}
 		
 		public Dbtree__1__60Classmember_5()
 		{
-			return;
 		}
 		
 		static Dbtree__1__60Classmember_5()
@@ -65,7 +63,6 @@ namespace TALNEDEX.Psharp.Predicates
 			s11 = new StructureTerm(f7,h13);
 			h14 = new Term[]{s3, s4, s5, s6, s11};
 			s12 = new StructureTerm(f1,h14);
-			return;
 		}
 		
 		public override void setArgument(Term[] args, Predicate cont)
@@ -76,7 +73,6 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg4 = args[3];
 			this.arg5 = args[4];
 			this.cont = cont;
-			return;
 		}
 		
 		public override Predicate exec(Prolog engine)

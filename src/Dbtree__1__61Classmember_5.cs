@@ -32,12 +32,10 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg4 = a4;
 			this.arg5 = a5;
 			this.cont = cont;
-			return;
 		}
 		
 		public Dbtree__1__61Classmember_5()
 		{
-			return;
 		}
 		
 		static Dbtree__1__61Classmember_5()
@@ -56,7 +54,6 @@ namespace TALNEDEX.Psharp.Predicates
 			s10 = new StructureTerm(f7,h12);
 			h13 = new Term[]{s3, s4, s5, s6, s10};
 			s11 = new StructureTerm(f1,h13);
-			return;
 		}
 		
 		public override void setArgument(Term[] args, Predicate cont)
@@ -67,7 +64,6 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg4 = args[3];
 			this.arg5 = args[4];
 			this.cont = cont;
-			return;
 		}
 		
 		public override Predicate exec(Prolog engine)

@@ -34,12 +34,10 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg4 = a4;
 			this.arg5 = a5;
 			this.cont = cont;
-			return;
 		}
 		
 		public Dbtree__1__6Classmember_5()
 		{
-			return;
 		}
 		
 		/// <summary>
@@ -65,7 +63,6 @@ namespace TALNEDEX.Psharp.Predicates
 			// Built from f1, so the stored fact and the goal built in exec have the same name and
 			// arity. Unification compares the two functors before any argument.
 			s11 = new StructureTerm(f1,h13);
-			return;
 		}
 		
 		/// <summary>
@@ -80,7 +77,6 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg4 = args[3];
 			this.arg5 = args[4];
 			this.cont = cont;
-			return;
 		}
 		
 		public override Predicate exec(Prolog engine)

@@ -20,12 +20,10 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg1 = a1;
 			this.arg2 = a2;
 			this.cont = cont;
-			return;
 		}
 		
 		public Dbtree__1__6Derives_2()
 		{
-			return;
 		}
 		
 		static Dbtree__1__6Derives_2()
@@ -37,7 +35,6 @@ namespace TALNEDEX.Psharp.Predicates
 			s4 = SymbolTerm.makeSymbol("System.Collections.Hashtable");
 			h6 = new Term[]{s3, s4};
 			s5 = new StructureTerm(f1,h6);
-			return;
 		}
 		
 		public override void setArgument(Term[] args, Predicate cont)
@@ -45,7 +42,6 @@ namespace TALNEDEX.Psharp.Predicates
 			this.arg1 = args[0];
 			this.arg2 = args[1];
 			this.cont = cont;
-			return;
 		}
 		
 		public override Predicate exec(Prolog engine)

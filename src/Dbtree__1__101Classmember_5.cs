@@ -37,12 +37,12 @@ namespace TALNEDEX.Psharp.Predicates
  { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
  public override Predicate exec(Prolog engine)
  { engine.setB0();
-  Term t7 = arg1.dereference(), t8 = arg2.dereference(), t9 = arg3.dereference(), t10 = arg4.dereference(), t11 = arg5.dereference(); Term t12;
-  Term[] t14 = {t7,t8,t9,t10,t11};
-  t12 = new StructureTerm(f1,t14);
+  Term t0 = arg1.dereference(), t1 = arg2.dereference(), t2 = arg3.dereference(), t3 = arg4.dereference(), t4 = arg5.dereference(); Term t5;
+  Term[] t = {t0,t1,t2,t3,t4};
+  t5 = new StructureTerm(f1,t);
   // Same single-fact match as the CopyTo class. This clause succeeds at most once for a given
   // goal.
-  return new dollar_unify_2(t12, s11, cont);
+  return new dollar_unify_2(t5, s11, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

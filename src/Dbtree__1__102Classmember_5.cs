@@ -36,11 +36,11 @@ namespace TALNEDEX.Psharp.Predicates
  { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
  public override Predicate exec(Prolog engine)
  { engine.setB0();
-  Term t14 = arg1.dereference(), t15 = arg2.dereference(), t16 = arg3.dereference(), t17 = arg4.dereference(), t18 = arg5.dereference(); Term t19;
-  Term[] t21 = {t14,t15,t16,t17,t18};
-  t19 = new StructureTerm(f1,t21);
+  Term t0 = arg1.dereference(), t1 = arg2.dereference(), t2 = arg3.dereference(), t3 = arg4.dereference(), t4 = arg5.dereference(); Term t5;
+  Term[] t = {t0,t1,t2,t3,t4};
+  t5 = new StructureTerm(f1,t);
   // Same single-fact match as the CopyTo class.
-  return new dollar_unify_2(t19, s11, cont);
+  return new dollar_unify_2(t5, s11, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

@@ -39,12 +39,12 @@ namespace TALNEDEX.Psharp.Predicates
  { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
  public override Predicate exec(Prolog engine)
  { engine.setB0();
-  Term t28 = arg1.dereference(), t29 = arg2.dereference(), t30 = arg3.dereference(), t31 = arg4.dereference(), t32 = arg5.dereference(); Term t33;
-  Term[] t35 = {t28,t29,t30,t31,t32};
-  t33 = new StructureTerm(f1,t35);
+  Term t0 = arg1.dereference(), t1 = arg2.dereference(), t2 = arg3.dereference(), t3 = arg4.dereference(), t4 = arg5.dereference(); Term t5;
+  Term[] t = {t0,t1,t2,t3,t4};
+  t5 = new StructureTerm(f1,t);
   // Same single-fact match as the CopyTo class. For example, a query whose signature argument is
   // get_Item(T, T) succeeds and binds T to System.Object.
-  return new dollar_unify_2(t33, s10, cont);
+  return new dollar_unify_2(t5, s10, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

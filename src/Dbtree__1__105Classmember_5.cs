@@ -37,11 +37,11 @@ namespace TALNEDEX.Psharp.Predicates
  { arg1 = args[0]; arg2 = args[1]; arg3 = args[2]; arg4 = args[3]; arg5 = args[4]; this.cont = cont; }
  public override Predicate exec(Prolog engine)
  { engine.setB0();
-  Term t35 = arg1.dereference(), t36 = arg2.dereference(), t37 = arg3.dereference(), t38 = arg4.dereference(), t39 = arg5.dereference(); Term t40;
-  Term[] t42 = {t35,t36,t37,t38,t39};
-  t40 = new StructureTerm(f1,t42);
+  Term t0 = arg1.dereference(), t1 = arg2.dereference(), t2 = arg3.dereference(), t3 = arg4.dereference(), t4 = arg5.dereference(); Term t5;
+  Term[] t = {t0,t1,t2,t3,t4};
+  t5 = new StructureTerm(f1,t);
   // Same single-fact match as the CopyTo class.
-  return new dollar_unify_2(t40, s11, cont);
+  return new dollar_unify_2(t5, s11, cont);
  }
  public override int arity() { return 5; }
  public override string ToString()

@@ -80,11 +80,11 @@ t2 = arg2.dereference();
 t3 = arg3.dereference(); 
 t4 = arg4.dereference(); 
 t5 = arg5.dereference(); 
-Term t502;
+Term t7;
 // The goal is rebuilt as classmember/5 so that a single unification against s10 matches all five
 // positions at once, instead of one unify per argument.
-Term[] t501= {t1, t2, t3, t4, t5};t502 = new StructureTerm(f1, t501);
-return new dollar_unify_2(t502,s10,cont); 
+Term[] t6= {t1, t2, t3, t4, t5};t7 = new StructureTerm(f1, t6);
+return new dollar_unify_2(t7,s10,cont); 
 }
 public override int arity(){ return 5;}
 /// <summary>

@@ -65,10 +65,10 @@ t2 = arg2.dereference();
 t3 = arg3.dereference(); 
 t4 = arg4.dereference(); 
 t5 = arg5.dereference(); 
-Term t592;
-Term[] t591= {t1, t2, t3, t4, t5};t592 = new StructureTerm(f1, t591);
+Term t7;
+Term[] t6= {t1, t2, t3, t4, t5};t7 = new StructureTerm(f1, t6);
 // Unifies with the shared fact s9; for a failed match this behaves the same as the IList form.
-return new dollar_unify_2(t592,s9,cont); 
+return new dollar_unify_2(t7,s9,cont); 
 }
 public override int arity(){ return 5;}
 public override String ToString() {return "dbtree_1_182_classmember(" + arg1 + ", "  + arg2 + ", "  + arg3 + ", "  + arg4 + ", "  + arg5  + ")";}

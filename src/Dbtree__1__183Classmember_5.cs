@@ -66,11 +66,11 @@ t2 = arg2.dereference();
 t3 = arg3.dereference(); 
 t4 = arg4.dereference(); 
 t5 = arg5.dereference(); 
-Term t682;
-Term[] t681= {t1, t2, t3, t4, t5};t682 = new StructureTerm(f1, t681);
+Term t7;
+Term[] t6= {t1, t2, t3, t4, t5};t7 = new StructureTerm(f1, t6);
 // Same goal-and-unify pattern as the other wrappers; only the member name and type pair in the
 // fact differ.
-return new dollar_unify_2(t682,s10,cont); 
+return new dollar_unify_2(t7,s10,cont); 
 }
 public override int arity(){ return 5;}
 public override String ToString() {return "dbtree_1_183_classmember(" + arg1 + ", "  + arg2 + ", "  + arg3 + ", "  + arg4 + ", "  + arg5  + ")";}

@@ -65,9 +65,9 @@ t2 = arg2.dereference();
 t3 = arg3.dereference(); 
 t4 = arg4.dereference(); 
 t5 = arg5.dereference(); 
-Term t772;
-Term[] t771= {t1, t2, t3, t4, t5};t772 = new StructureTerm(f1, t771);
-return new dollar_unify_2(t772,s9,cont); 
+Term t7;
+Term[] t6= {t1, t2, t3, t4, t5};t7 = new StructureTerm(f1, t6);
+return new dollar_unify_2(t7,s9,cont); 
 }
 public override int arity(){ return 5;}
 public override String ToString() {return "dbtree_1_184_classmember(" + arg1 + ", "  + arg2 + ", "  + arg3 + ", "  + arg4 + ", "  + arg5  + ")";}

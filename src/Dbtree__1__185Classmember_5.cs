@@ -66,9 +66,9 @@ t2 = arg2.dereference();
 t3 = arg3.dereference(); 
 t4 = arg4.dereference(); 
 t5 = arg5.dereference(); 
-Term t862;
-Term[] t861= {t1, t2, t3, t4, t5};t862 = new StructureTerm(f1, t861);
-return new dollar_unify_2(t862,s10,cont); 
+Term t7;
+Term[] t6= {t1, t2, t3, t4, t5};t7 = new StructureTerm(f1, t6);
+return new dollar_unify_2(t7,s10,cont); 
 }
 public override int arity(){ return 5;}
 public override String ToString() {return "dbtree_1_185_classmember(" + arg1 + ", "  + arg2 + ", "  + arg3 + ", "  + arg4 + ", "  + arg5  + ")";}

@@ -66,9 +66,9 @@ t2 = arg2.dereference();
 t3 = arg3.dereference(); 
 t4 = arg4.dereference(); 
 t5 = arg5.dereference(); 
-Term t1042;
-Term[] t1041= {t1, t2, t3, t4, t5};t1042 = new StructureTerm(f1, t1041);
-return new dollar_unify_2(t1042,s10,cont); 
+Term t7;
+Term[] t6= {t1, t2, t3, t4, t5};t7 = new StructureTerm(f1, t6);
+return new dollar_unify_2(t7,s10,cont); 
 }
 public override int arity(){ return 5;}
 public override String ToString() {return "dbtree_1_187_classmember(" + arg1 + ", "  + arg2 + ", "  + arg3 + ", "  + arg4 + ", "  + arg5  + ")";}

@@ -61,18 +61,18 @@ namespace TALNEDEX.Psharp.Predicates
         {
             // Marks the choice point to return to if the unification below fails.
             engine.setB0();
-            Term a4 = this.arg1.dereference();
-            Term a6 = this.arg2.dereference();
-            Term a8 = this.arg3.dereference();
-            Term a10 = this.arg4.dereference();
-            Term a12 = this.arg5.dereference();
+            Term a1 = this.arg1.dereference();
+            Term a2 = this.arg2.dereference();
+            Term a3 = this.arg3.dereference();
+            Term a4 = this.arg4.dereference();
+            Term a5 = this.arg5.dereference();
             // Builds a classmember term from the dereferenced arguments so a single unification
             // against s11 decides the match, for example arg4 set to property fails against
             // method.
-            Term s14 = new StructureTerm(f1, new Term[] { a4, a6, a8, a10, a12 });
+            Term goal = new StructureTerm(f1, new Term[] { a1, a2, a3, a4, a5 });
             // This fact has no other clause, so on a failed unification the engine backtracks to
             // an earlier choice point.
-            return new dollar_unify_2(s14, s11, cont);
+            return new dollar_unify_2(goal, s11, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_220_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")"; }

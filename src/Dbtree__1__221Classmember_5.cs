@@ -60,17 +60,17 @@ namespace TALNEDEX.Psharp.Predicates
         {
             // Saves the current choice point so that a mismatch undoes any partial bindings.
             engine.setB0();
-            Term a4 = this.arg1.dereference();
-            Term a6 = this.arg2.dereference();
-            Term a8 = this.arg3.dereference();
-            Term a10 = this.arg4.dereference();
-            Term a12 = this.arg5.dereference();
+            Term a1 = this.arg1.dereference();
+            Term a2 = this.arg2.dereference();
+            Term a3 = this.arg3.dereference();
+            Term a4 = this.arg4.dereference();
+            Term a5 = this.arg5.dereference();
             // Dereferencing first makes the query term hold the values bound so far, not the
             // variable chains that lead to them.
-            Term s14 = new StructureTerm(f1, new Term[] { a4, a6, a8, a10, a12 });
+            Term goal = new StructureTerm(f1, new Term[] { a1, a2, a3, a4, a5 });
             // Matches the query against the one stored fact; unbound query variables come back
             // bound to the fact's symbols.
-            return new dollar_unify_2(s14, s11, cont);
+            return new dollar_unify_2(goal, s11, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_221_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")"; }

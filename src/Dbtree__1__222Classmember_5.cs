@@ -62,17 +62,17 @@ namespace TALNEDEX.Psharp.Predicates
             // Records the choice point so that a failed unification rolls back any bindings made
             // during it.
             engine.setB0();
-            Term a4 = this.arg1.dereference();
-            Term a6 = this.arg2.dereference();
-            Term a8 = this.arg3.dereference();
-            Term a10 = this.arg4.dereference();
-            Term a12 = this.arg5.dereference();
+            Term a1 = this.arg1.dereference();
+            Term a2 = this.arg2.dereference();
+            Term a3 = this.arg3.dereference();
+            Term a4 = this.arg4.dereference();
+            Term a5 = this.arg5.dereference();
             // The query term uses the same functor as the fact, so one unification compares all
             // five fields at once.
-            Term s14 = new StructureTerm(f1, new Term[] { a4, a6, a8, a10, a12 });
+            Term goal = new StructureTerm(f1, new Term[] { a1, a2, a3, a4, a5 });
             // Succeeds at most once; since there is no alternative clause, failure means
             // backtracking to whatever choice point came before.
-            return new dollar_unify_2(s14, s11, cont);
+            return new dollar_unify_2(goal, s11, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_222_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")"; }

@@ -61,17 +61,17 @@ namespace TALNEDEX.Psharp.Predicates
             // Records the choice point first so that a failed unification restores the caller's
             // bindings.
             engine.setB0();
-            Term a4 = this.arg1.dereference();
-            Term a6 = this.arg2.dereference();
-            Term a8 = this.arg3.dereference();
-            Term a10 = this.arg4.dereference();
-            Term a12 = this.arg5.dereference();
+            Term a1 = this.arg1.dereference();
+            Term a2 = this.arg2.dereference();
+            Term a3 = this.arg3.dereference();
+            Term a4 = this.arg4.dereference();
+            Term a5 = this.arg5.dereference();
             // Dereferenced arguments go into one classmember term; for example, a query with arg5
             // set to Add(X, Y) binds X to System.Int32 and Y to System.Object.
-            Term s14 = new StructureTerm(f1, new Term[] { a4, a6, a8, a10, a12 });
+            Term goal = new StructureTerm(f1, new Term[] { a1, a2, a3, a4, a5 });
             // Only this one fact is tried here; on failure the engine backtracks to the previous
             // choice point.
-            return new dollar_unify_2(s14, s11, cont);
+            return new dollar_unify_2(goal, s11, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_224_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")"; }

@@ -62,18 +62,18 @@ namespace TALNEDEX.Psharp.Predicates
             // Records the current choice point before unifying, so a failed match backtracks to
             // the state the caller left.
             engine.setB0();
-            Term a20 = this.arg1.dereference();
-            Term a22 = this.arg2.dereference();
-            Term a24 = this.arg3.dereference();
-            Term a26 = this.arg4.dereference();
-            Term a28 = this.arg5.dereference();
+            Term a1 = this.arg1.dereference();
+            Term a2 = this.arg2.dereference();
+            Term a3 = this.arg3.dereference();
+            Term a4 = this.arg4.dereference();
+            Term a5 = this.arg5.dereference();
             // Wraps the caller's arguments in a term of the same shape as the fact, so one
             // unification checks all five positions together instead of five separate steps.
-            Term s11 = new StructureTerm(f1, new Term[] { a20, a22, a24, a26, a28 });
+            Term goal = new StructureTerm(f1, new Term[] { a1, a2, a3, a4, a5 });
             // On success, control passes to cont with the bindings made; if any argument clashes,
             // for example arg2 bound to a different type name, the unification fails and the
             // engine backtracks.
-            return new dollar_unify_2(s11, s10, cont);
+            return new dollar_unify_2(goal, s10, cont);
         }
         public override int arity() { return 5; }
         public override string ToString() { return "dbtree_1_22_interfacemember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")"; }
